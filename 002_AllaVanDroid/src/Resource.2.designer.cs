@@ -1,0 +1,67 @@
+#pragma warning disable 1591
+
+namespace AllaVan.Droid {
+    
+    
+    /// <summary>
+    ///  Xamarin.Android resource file
+    /// </summary>
+    public partial class Resource {
+        
+        public partial class Styleable {
+            
+            private Styleable() {
+            }
+        }
+        
+        public class Xml {
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int device_filter = 2131820544;
+            
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int image_share_filepaths = 2131820545;
+            
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int standalone_badge = 2131820546;
+            
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int standalone_badge_gravity_bottom_end = 2131820547;
+            
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int standalone_badge_gravity_bottom_start = 2131820548;
+            
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int standalone_badge_gravity_top_start = 2131820549;
+            
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int standalone_badge_offset = 2131820550;
+            
+            /// <summary>
+            ///  Xamarin.Android file XML resource
+            /// </summary>
+            public const int xamarin_essentials_fileprovider_file_paths = 2131820551;
+            
+            static Xml() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Xml() {
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+
+namespace AllaVan.Droid {
+	
+	
+	/// <summary>
+	///  Helper classes that expose any resources in the Resources.* API surface.
+	/// </summary>
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
+	public partial class Resource {
+		
+		public partial class Style {
+			
+			static Style() {
+				Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style() {
+			}
+		}
+	}
+}
+#pragma warning restore 1591

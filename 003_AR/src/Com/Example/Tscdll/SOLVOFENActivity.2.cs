@@ -1,0 +1,6 @@
+#pragma warning disable 1591
+
+namespace Com.Example.Tscdll {
+	partial class SOLVOFENActivity {
+	}
+}
