@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Com.Example.Tscdll
 {
-	[global::Android.Runtime.Register ("com/example/tscdll/SolvofenWifiActivity", DoNotGenerateAcw=true)]
 	public partial class SolvofenWifiActivity : global::Android.App.Activity
 	{
 

@@ -472,20 +472,6 @@ namespace Com.Example.Tscdll {
 		/// JNI signature and stays null until first requested. Renaming one breaks the link to its
 		/// handler.
 		/// </summary>
-		static Delegate? cb_WiFi_WPA_Ljava_lang_String_;
-		static Delegate? cb_bar_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate? cb_barcode_IILjava_lang_String_IIIIILjava_lang_String_;
-		static Delegate? cb_bitmap2Gray_Landroid_graphics_Bitmap_;
-		static Delegate? cb_clearbuffer;
-		static Delegate? cb_closeport;
-		static Delegate? cb_closeport_I;
-		static Delegate? cb_downloadbmp_Landroid_content_Context_Landroid_net_Uri_Ljava_lang_String_;
-		static Delegate? cb_downloadbmp_Ljava_lang_String_;
-		static Delegate? cb_downloadfile_Ljava_io_File_Ljava_lang_String_;
-		static Delegate? cb_downloadfile_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate? cb_downloadfile_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate? cb_downloadfile_D_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate? cb_downloadfile_absolutePath_Ljava_io_File_Ljava_lang_String_;
 		static Delegate? cb_downloadfile_absolutePath_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_downloadpcx_Landroid_content_Context_Landroid_net_Uri_Ljava_lang_String_;
 		static Delegate? cb_downloadpcx_Ljava_lang_String_;

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Example.Tscdll
 {
 	/// <summary>Wrapper type for '<c>com.example.tscdll.SolvofenWifiActivity</c>'.</summary>
-	[global::Android.Runtime.Register ("com/example/tscdll/SolvofenWifiActivity", DoNotGenerateAcw=true)]
 	public partial class SolvofenWifiActivity : global::Android.App.Activity {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.example.tscdll']/class[@name='SolvofenWifiActivity']/method[@name='onCreate' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
 		[global::Android.Runtime.RegisterAttribute ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]

@@ -64,7 +64,6 @@ namespace Com.Example.Tscdll
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.example.tscdll']/class[@name='TSCUSBActivity']/method[@name='pdf_color' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.io.File']]"
 		[Register ("pdf_color", "(IILjava/io/File;)Ljava/util/ArrayList;", "GetPdf_color_IILjava_io_File_Handler")]
 #if !MONOANDROID1_2
-		[return: global::Android.Runtime.GeneratedEnumerableAttribute]
 #endif
 		public virtual unsafe global::System.Collections.Generic.IList<global::Android.Graphics.Bitmap> Pdf_color (int x_axis, int y_axis, global::Java.IO.File f1)
 		{
@@ -100,7 +99,6 @@ namespace Com.Example.Tscdll
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.example.tscdll']/class[@name='TSCUSBActivity']/method[@name='pdf_color_resize' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.io.File'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 		[Register ("pdf_color_resize", "(IILjava/io/File;II)Ljava/util/ArrayList;", "GetPdf_color_resize_IILjava_io_File_IIHandler")]
 #if !MONOANDROID1_2
-		[return: global::Android.Runtime.GeneratedEnumerableAttribute]
 #endif
 		public virtual unsafe global::System.Collections.Generic.IList<global::Android.Graphics.Bitmap> Pdf_color_resize (int x_axis, int y_axis, global::Java.IO.File f1, int resize_width, int resize_height)
 		{
@@ -138,7 +136,6 @@ namespace Com.Example.Tscdll
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.example.tscdll']/class[@name='TSCUSBActivity']/method[@name='pdf_color_save' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.io.File']]"
 		[Register ("pdf_color_save", "(IILjava/io/File;)Ljava/util/ArrayList;", "GetPdf_color_save_IILjava_io_File_Handler")]
 #if !MONOANDROID1_2
-		[return: global::Android.Runtime.GeneratedEnumerableAttribute]
 #endif
 		public virtual unsafe global::System.Collections.Generic.IList<global::Android.Graphics.Bitmap> Pdf_color_save (int x_axis, int y_axis, global::Java.IO.File f1)
 		{
@@ -174,7 +171,6 @@ namespace Com.Example.Tscdll
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.example.tscdll']/class[@name='TSCUSBActivity']/method[@name='pdf_gray' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.io.File']]"
 		[Register ("pdf_gray", "(IILjava/io/File;)Ljava/util/ArrayList;", "GetPdf_gray_IILjava_io_File_Handler")]
 #if !MONOANDROID1_2
-		[return: global::Android.Runtime.GeneratedEnumerableAttribute]
 #endif
 		public virtual unsafe global::System.Collections.Generic.IList<global::Android.Graphics.Bitmap> Pdf_gray (int x_axis, int y_axis, global::Java.IO.File f1)
 		{
@@ -210,7 +206,6 @@ namespace Com.Example.Tscdll
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.example.tscdll']/class[@name='TSCUSBActivity']/method[@name='pdf_gray_resize' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.io.File'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 		[Register ("pdf_gray_resize", "(IILjava/io/File;II)Ljava/util/ArrayList;", "GetPdf_gray_resize_IILjava_io_File_IIHandler")]
 #if !MONOANDROID1_2
-		[return: global::Android.Runtime.GeneratedEnumerableAttribute]
 #endif
 		public virtual unsafe global::System.Collections.Generic.IList<global::Android.Graphics.Bitmap> Pdf_gray_resize (int x_axis, int y_axis, global::Java.IO.File f1, int resize_width, int resize_height)
 		{
@@ -248,7 +243,6 @@ namespace Com.Example.Tscdll
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.example.tscdll']/class[@name='TSCUSBActivity']/method[@name='pdf_gray_save' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.io.File']]"
 		[Register ("pdf_gray_save", "(IILjava/io/File;)Ljava/util/ArrayList;", "GetPdf_gray_save_IILjava_io_File_Handler")]
 #if !MONOANDROID1_2
-		[return: global::Android.Runtime.GeneratedEnumerableAttribute]
 #endif
 		public virtual unsafe global::System.Collections.Generic.IList<global::Android.Graphics.Bitmap> Pdf_gray_save (int x_axis, int y_axis, global::Java.IO.File f1)
 		{

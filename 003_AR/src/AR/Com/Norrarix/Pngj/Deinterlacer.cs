@@ -144,7 +144,7 @@ namespace AR.Com.Norrarix.Pngj {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/class[@name='Deinterlacer']/method[@name='getdX' and count(parameter)=0]"
 		[Register ("getdX", "()I", "GetGetdXHandler")]
-		public virtual int GetdX ()
+		public virtual unsafe int GetdX ()
 		{
 			const string __id = "getdX.()I";
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -154,7 +154,7 @@ namespace AR.Com.Norrarix.Pngj {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/class[@name='Deinterlacer']/method[@name='getdY' and count(parameter)=0]"
 		[Register ("getdY", "()I", "GetGetdYHandler")]
-		public virtual int GetdY ()
+		public virtual unsafe int GetdY ()
 		{
 			const string __id = "getdY.()I";
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -164,7 +164,7 @@ namespace AR.Com.Norrarix.Pngj {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/class[@name='Deinterlacer']/method[@name='getoX' and count(parameter)=0]"
 		[Register ("getoX", "()I", "GetGetoXHandler")]
-		public virtual int GetoX ()
+		public virtual unsafe int GetoX ()
 		{
 			const string __id = "getoX.()I";
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -174,7 +174,7 @@ namespace AR.Com.Norrarix.Pngj {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/class[@name='Deinterlacer']/method[@name='getoY' and count(parameter)=0]"
 		[Register ("getoY", "()I", "GetGetoYHandler")]
-		public virtual int GetoY ()
+		public virtual unsafe int GetoY ()
 		{
 			const string __id = "getoY.()I";
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);

@@ -4,29 +4,6 @@ using Java.Interop;
 
 
 namespace AR.Com.Norrarix.Pngj {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLineArray']"
-	[Register ("ar/com/norrarix/pngj/IImageLineArray", DoNotGenerateAcw=true)]
-	public partial interface IImageLineArray : global::Java.Lang.IObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLineArray']/method[@name='getFilterType' and count(parameter)=0]"
-		[Register ("getFilterType", "()Lar/com/norrarix/pngj/FilterType;", "GetGetFilterTypeHandler:AR.Com.Norrarix.Pngj.IImageLineArrayInvoker, NormeRen")]
-		global::AR.Com.Norrarix.Pngj.FilterType FilterType { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLineArray']/method[@name='getImageInfo' and count(parameter)=0]"
-		[Register ("getImageInfo", "()Lar/com/norrarix/pngj/ImageInfo;", "GetGetImageInfoHandler:AR.Com.Norrarix.Pngj.IImageLineArrayInvoker, NormeRen")]
-		global::AR.Com.Norrarix.Pngj.ImageInfo ImageInfo { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLineArray']/method[@name='getSize' and count(parameter)=0]"
-		[Register ("getSize", "()I", "GetGetSizeHandler:AR.Com.Norrarix.Pngj.IImageLineArrayInvoker, NormeRen")]
-		int Size { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLineArray']/method[@name='getElem' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("getElem", "(I)I", "GetGetElem_IHandler:AR.Com.Norrarix.Pngj.IImageLineArrayInvoker, NormeRen")]
-		unsafe int GetElem (int p0);
-
-
-	}
-
 	[global::Android.Runtime.Register ("ar/com/norrarix/pngj/IImageLineArray", DoNotGenerateAcw=true)]
 	internal class IImageLineArrayInvoker : global::Java.Lang.Object, global::AR.Com.Norrarix.Pngj.IImageLineArray {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ar/com/norrarix/pngj/IImageLineArray", typeof (IImageLineArrayInvoker));

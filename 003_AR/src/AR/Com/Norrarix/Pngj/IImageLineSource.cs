@@ -4,25 +4,6 @@ using Java.Interop;
 
 
 namespace AR.Com.Norrarix.Pngj {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLine']"
-	[Register ("ar/com/norrarix/pngj/IImageLine", DoNotGenerateAcw=true)]
-	public partial interface IImageLine : global::Java.Lang.IObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLine']/method[@name='endReadFromPngRaw' and count(parameter)=0]"
-		[Register ("endReadFromPngRaw", "()V", "GetEndReadFromPngRawHandler:AR.Com.Norrarix.Pngj.IImageLineInvoker, NormeRen")]
-		void EndReadFromPngRaw ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLine']/method[@name='readFromPngRaw' and count(parameter)=4 and parameter[1][@type='byte[]'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
-		[Register ("readFromPngRaw", "([BIII)V", "GetReadFromPngRaw_arrayBIIIHandler:AR.Com.Norrarix.Pngj.IImageLineInvoker, NormeRen")]
-		unsafe void ReadFromPngRaw (byte[] p0, int p1, int p2, int p3);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj']/interface[@name='IImageLine']/method[@name='writeToPngRaw' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Register ("writeToPngRaw", "([B)V", "GetWriteToPngRaw_arrayBHandler:AR.Com.Norrarix.Pngj.IImageLineInvoker, NormeRen")]
-		unsafe void WriteToPngRaw (byte[] p0);
-
-
-	}
-
 	[global::Android.Runtime.Register ("ar/com/norrarix/pngj/IImageLine", DoNotGenerateAcw=true)]
 	internal class IImageLineInvoker : global::Java.Lang.Object, global::AR.Com.Norrarix.Pngj.IImageLine {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ar/com/norrarix/pngj/IImageLine", typeof (IImageLineInvoker));

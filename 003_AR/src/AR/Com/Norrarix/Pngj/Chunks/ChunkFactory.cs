@@ -9,7 +9,7 @@ namespace AR.Com.Norrarix.Pngj.Chunks {
 	/// DoNotGenerateAcw binds the existing Java class instead of generating a Java wrapper for it.
 	/// </summary>
 	[global::Android.Runtime.Register ("ar/com/norrarix/pngj/chunks/ChunkFactory", DoNotGenerateAcw=true)]
-	public class ChunkFactory : global::Java.Lang.Object, global::AR.Com.Norrarix.Pngj.Chunks.IChunkFactory {
+	public class ChunkFactory : global::Java.Lang.Object, global::AR.Com.Norrarix.Pngj.IChunkFactory {
 
 		static   Delegate cb_createEmptyChunkExtended_Ljava_lang_String_Lar_com_norrarix_pngj_ImageInfo_;
 		internal new  static   IntPtr class_ref {

@@ -5,16 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace AR.Com.Norrarix.Pngj.Chunks {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='ar.com.norrarix.pngj.chunks']/interface[@name='ChunkPredicate']"
-	[Register ("ar/com/norrarix/pngj/chunks/ChunkPredicate", "", "AR.Com.Norrarix.Pngj.Chunks.IChunkPredicateInvoker")]
-	internal interface IChunkPredicate : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ar.com.norrarix.pngj.chunks']/interface[@name='ChunkPredicate']/method[@name='match' and count(parameter)=1 and parameter[1][@type='ar.com.norrarix.pngj.chunks.PngChunk']]"
-		[Register ("match", "(Lar/com/norrarix/pngj/chunks/PngChunk;)Z", "")]
-		bool Match (global::AR.Com.Norrarix.Pngj.Chunks.PngChunk? p0);
-
-	}
-
 	/// <summary>
 	/// Used when Java hands over a ChunkPredicate object that has no managed peer; calls go back
 	/// into Java through that object's own class.
