@@ -8,6 +8,27 @@ namespace AllaVan.Droid {
     /// </summary>
     public partial class Resource {
         
+        public partial class Drawable {
+            
+            // aapt resource value: 0x7F080000
+            public const int fontbutton_selector = 2131230720;
+            
+            private Drawable() {
+            }
+        }
+        
+        public partial class Layout {
+            
+            // aapt resource value: 0x7F0B0000
+            public const int Tabbar = 2131427328;
+            
+            // aapt resource value: 0x7F0B0001
+            public const int Toolbar = 2131427329;
+            
+            private Layout() {
+            }
+        }
+        
         public partial class Styleable {
             
             private Styleable() {

@@ -6,10 +6,12 @@ namespace AllaVan.Droid {
 	/// <summary>
 	///  Helper classes that expose any resources in the Resources.* API surface.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		
 		public partial class Style {
+			
+			// aapt resource value: 0x7F100000
+			public const int MainTheme = 2131755008;
 			
 			static Style() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AllaVan.Controls
 {
-    [XamlFilePath("Controls\\FlagPreview.xaml")]
     public partial class FlagPreview : Xamarin.Forms.StackLayout
     {
         public event System.EventHandler FlagSelected;

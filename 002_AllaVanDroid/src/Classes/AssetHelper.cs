@@ -13,6 +13,7 @@ using System.IO;
 using System.Linq;
 using Environment = System.Environment;
 
+[assembly: Xamarin.Forms.Dependency(typeof(AllaVan.Droid.Classes.AssetHelper))]
 namespace AllaVan.Droid.Classes
 {
     /// <summary>

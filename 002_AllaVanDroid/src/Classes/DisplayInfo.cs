@@ -9,6 +9,7 @@ using System;
 using Context = Android.Content.Context;
 using D = Android.OS;
 
+[assembly: Xamarin.Forms.Dependency(typeof(AllaVan.Droid.Classes.DisplayInfo))]
 namespace AllaVan.Droid.Classes
 {
     public class DisplayInfo : IDisplayInfo

@@ -6,6 +6,7 @@ using System.Xml.Linq;
 using Xamarin.Forms;
 using AllaVan.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(AllaVan.Droid.Classes.FileSystemImplementation))]
 namespace AllaVan.Droid.Classes
 {
     public class FileSystemImplementation : IFileSystem

@@ -6,6 +6,7 @@ using Java.Lang;
 using AllaVan.Interfaces;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(AllaVan.Droid.Classes.ImagePickerService))]
 namespace AllaVan.Droid.Classes
 {
     /// <summary>

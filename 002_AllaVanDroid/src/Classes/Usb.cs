@@ -14,6 +14,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(AllaVan.Droid.Classes.Usb))]
 namespace AllaVan.Droid.Classes
 {
     public class Usb : IUsb
@@ -24,7 +25,7 @@ namespace AllaVan.Droid.Classes
 
         public List<string> Devices()
         {
-            var filePath = Path.Combine(global::Android.OS.Environment.GetExternalStoragePublicDirectory(global::Android.OS.Environment.DirectoryDownloads).AbsolutePath, "plate.pcx");
+            var filePath = System.IO.Path.Combine(global::Android.OS.Environment.GetExternalStoragePublicDirectory(global::Android.OS.Environment.DirectoryDownloads).AbsolutePath, "plate.pcx");
             var file = new Java.IO.File(filePath);
             var devices = new List<string>();
 
@@ -126,7 +127,7 @@ namespace AllaVan.Droid.Classes
 					using (Stream stream = new FileStream(printImage, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 					using (var bitmap = global::Android.Graphics.BitmapFactory.DecodeStream(stream)) {
 
-						Com.Godex.Godex.Setup("520", settings.PrintDarkness, settings.SelectedPrintSpeed, "1", "3", "0");
+						Com.Godex.Godex.Setup("520", settings.PrintDarkness, settings.PrintSpeed, "1", "3", "0");
 						logger.Info($"Printer has been set up");
 						
 						Com.Godex.Godex.SendCommand("^W108");

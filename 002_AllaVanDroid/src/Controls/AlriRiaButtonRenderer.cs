@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.AlriRiaButton), typeof(AllaVan.Droid.Controls.AlriRiaButtonRenderer))]
 namespace AllaVan.Droid.Controls
 {
     /// <summary>

@@ -3,6 +3,7 @@ using Android.Graphics.Drawables;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.RegistrationEntry), typeof(AllaVan.Droid.Controls.RegistrationEntryRenderer))]
 namespace AllaVan.Droid.Controls
 {
     /// <summary>

@@ -5,6 +5,7 @@ using Android.Views.InputMethods;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.AlriRiaEntry), typeof(AllaVan.Droid.Renderers.AlriRiaEntryRenderer))]
 namespace AllaVan.Droid.Renderers
 {
     /// <summary>

@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.FontStyleButton), typeof(AllaVan.Droid.Renderers.FontStyleButtonRenderer))]
 namespace AllaVan.Droid.Renderers
 {
     /// <summary>

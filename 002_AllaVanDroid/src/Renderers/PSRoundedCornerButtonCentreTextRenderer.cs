@@ -6,6 +6,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.PSRoundedCornerButtonCentreText), typeof(AllaVan.Droid.Renderers.PSRoundedCornerButtonCentreTextRenderer))]
 namespace AllaVan.Droid.Renderers
 {
     /// <summary>

@@ -6,6 +6,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.PSRoundedCornerButton), typeof(AllaVan.Droid.Renderers.PSRoundedCornerButtonRenderer))]
 namespace AllaVan.Droid.Renderers
 {
     /// <summary>

@@ -7,6 +7,7 @@ using Android.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.QuantityEntry), typeof(AllaVan.Droid.Renderers.QuantityEntryRenderer))]
 namespace AllaVan.Droid.Renderers
 {
     /// <summary>

@@ -6,6 +6,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.SelectFontButton), typeof(AllaVan.Droid.Renderers.SelectFontButtonRenderer))]
 namespace AllaVan.Droid.Renderers
 {
     public class SelectFontButtonRenderer : Xamarin.Forms.Platform.Android.AppCompat.ButtonRenderer

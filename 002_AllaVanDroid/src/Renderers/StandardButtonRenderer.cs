@@ -6,6 +6,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(AllaVan.Controls.StandardButton), typeof(AllaVan.Droid.Renderers.StandardButtonRenderer))]
 namespace AllaVan.Droid.Renderers
 {
     /// <summary>

@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using ZXing.Mobile;
 using AllaVan.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(AllaVan.Classes.QrScanningService))]
 namespace AllaVan.Classes
 {
     public class QrScanningService: IQrScanningService

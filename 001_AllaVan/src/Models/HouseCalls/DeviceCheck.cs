@@ -1,0 +1,7 @@
+namespace AllaVan.Models.HouseCalls
+{
+	public class DeviceCheck
+	{
+		public bool Checked { get; set; }
+	}
+}
