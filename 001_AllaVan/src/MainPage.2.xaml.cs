@@ -2,19 +2,14 @@ using System;
 using System.Linq;
 using Plugin.LatestVersion;
 using AllaVan.Classes;
-using AllaVan.Conprint;
 using AllaVan.Controls;
 using AllaVan.Extensions;
-using AllaVan.Globals;
 using AllaVan.Helpers;
-using AllaVan.Helpers.Events;
 using AllaVan.Interfaces;
 using AllaVan.Models;
-using AllaVan.UWP.Models;
 using AllaVan.ViewModels;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
-using AllaVan.Localization;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -331,15 +326,12 @@ namespace AllaVan
                                     {
                                         if (!string.IsNullOrWhiteSpace(_alriRiaViewModel.SelectedArtwork))
                                         {
-                                            // Artwork gets the half insets explicitly. DrawOutline
-                                            // is called without them, so outlines use whatever
-                                            // positioning it applies itself.
                                             DrawArtwork(pcanvas, element, borderLength / 2, borderWidth / 2);
                                         }
                                     }
                                     else if (element.Name.ToUpper().Contains("OUTLINE"))
                                     {
-                                        DrawOutline(pcanvas, element);
+                                        DrawOutline(pcanvas, element, borderLength / 2, borderWidth / 2);
                                     }
                                 }
                                 break;

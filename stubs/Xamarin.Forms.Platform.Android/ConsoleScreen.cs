@@ -177,8 +177,25 @@ namespace Xamarin.Forms.Platform.Android
             foreach (var child in ((IElementController)page).LogicalChildren) Enable(child);
         }
 
+        // A picker that is focused opens its list, as Android's picker dialog does (hidden pickers are opened this way).
+        static void HookPickers(Element e, bool deep)
+        {
+            if (e is Picker picker && hooked.Add(picker))
+                picker.FocusChangeRequested += (s, a) =>
+                {
+                    if (!a.Focus) return;
+                    a.Result = true;
+                    var answer = AndroidHost.Ask($"[Picker] {picker.Title}\n{string.Join("\n", picker.Items.Select((item, i) => $"  {i + 1} {item}"))}\n(the number) > ");
+                    if (int.TryParse(answer, out var k) && k >= 1 && k <= picker.Items.Count) picker.SelectedIndex = k - 1;
+                };
+            if (deep && e != null) foreach (var child in Children(e)) HookPickers(child, true);
+        }
+
+        static readonly HashSet<Picker> hooked = new HashSet<Picker>();
+
         void Walk(Element e, string indent, bool inItem)
         {
+            HookPickers(e, e is VisualElement hidden && !hidden.IsVisible);
             if (e == null || e is VisualElement visual && !visual.IsVisible) return;
             var tappable = e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any();
             var items = Items(e);

@@ -154,6 +154,8 @@ namespace AllaVan.Classes
 
         public Task UpdatePreviousPrintRecord(PrintRecordModel record) => _database.UpdateAsync(record);
 
+        public Task<List<PrintRecordModel>> GetAllPrintRecordsAsync() => _database.Table<PrintRecordModel>().OrderByDescending(x => x.LastPrinted).ToListAsync();
+
         public Task<List<PrintRecordModel>> GetRecordsToUploadAsync() => _database.Table<PrintRecordModel>().Where(x => x.LastUploaded == null).ToListAsync();
 
         /// <summary>
@@ -166,6 +168,10 @@ namespace AllaVan.Classes
         }
 
         public Task SavePrintErrorAsync(PrintErrorModel printError) => _database.InsertAsync(printError);
+
+        public Task<List<PrintErrorModel>> GetPrintErrorsToUploadAsync() => _database.Table<PrintErrorModel>().Where(x => x.DateUploaded == null).ToListAsync();
+
+        public Task UpdatePrintErrorAsync(PrintErrorModel printError) => _database.UpdateAsync(printError);
 
         public async Task<ObservableCollection<PrintErrorMessagesModel>> GetAllPrintErrorMessagesAsync(bool activeOnly) =>
             new ObservableCollection<PrintErrorMessagesModel>(await _database.Table<PrintErrorMessagesModel>().Where(x => x.Active || !activeOnly).OrderBy(x => x.Code).ToListAsync());
@@ -245,6 +251,8 @@ namespace AllaVan.Classes
             await _database.InsertAsync(order);
             await _database.InsertAllAsync(items);
         }
+
+        public Task<List<OrdersModel>> GetPreviousOrdersAsync() => _database.Table<OrdersModel>().ToListAsync();
 
         public async Task<List<OrderItemsModel>> GetPreviousOrderItemsAsync(string orderReference)
         {

@@ -9,7 +9,7 @@ namespace AllaVan.Classes
     /// </summary>
     public class RegularItem : INotifyPropertyChanged
     {
-        private Android.Graphics.Color _quantityBackground = Android.Graphics.Color.White;
+        private Xamarin.Forms.Color _quantityBackground = Xamarin.Forms.Color.White;
         private ItemArtwork _selectedArtwork;
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -42,7 +42,7 @@ namespace AllaVan.Classes
             set { _selectedArtwork = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SelectedArtwork))); }
         }
 
-        public Android.Graphics.Color QuantityBackground
+        public Xamarin.Forms.Color QuantityBackground
         {
             get => _quantityBackground;
             set { _quantityBackground = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(QuantityBackground))); }

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using AllaVan.Resources;
 using AllaVan.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -68,7 +69,7 @@ namespace AllaVan.Pages
 
         private async void NewCustomerMissingData()
         {
-            await DisplayAlert(Resources.AppResources.NewCustomerText, Resources.AppResources.SupplyIdAndNameOfNewCustomer, Resources.AppResources.OkText);
+            await DisplayAlert(AppResources.NewCustomerText, AppResources.SupplyIdAndNameOfNewCustomer, AppResources.OkText);
         }
         private void NewCustomerAdded()
         {
@@ -79,7 +80,7 @@ namespace AllaVan.Pages
         /// </summary>
         private async void NewCustomerError()
         {
-            await DisplayAlert(Resources.AppResources.NewCustomerText, Resources.AppResources.SupplyIdAndNameOfNewCustomer, Resources.AppResources.OkText);
+            await DisplayAlert(AppResources.NewCustomerText, AppResources.SupplyIdAndNameOfNewCustomer, AppResources.OkText);
 
         }
     }

@@ -1,3 +1,4 @@
+using AllaVan.Resources;
 using AllaVan.ViewModels;
 using System;
 using System.Threading.Tasks;
@@ -34,11 +35,11 @@ namespace AllaVan.Pages
             {
                 // The tick box is only a UI gate: without it the order is never completed, and the
                 // user is not asked to confirm.
-                await DisplayAlert($"{Resources.AppResources.CompleteOrderText} {_alriRiaViewModel.SelectedWebOrder.OrderReference}", $"{Resources.AppResources.CheckCustomerHappyText}", $"{Resources.AppResources.OkText}");
+                await DisplayAlert($"{AppResources.CompleteOrderText} {_alriRiaViewModel.SelectedWebOrder.OrderReference}", $"{AppResources.CheckCustomerHappyText}", $"{AppResources.OkText}");
                 return; // Stop and return
             }
                 
-            if(await DisplayAlert($"{Resources.AppResources.CompleteOrderText}", $"{string.Format(Resources.AppResources.CompleteOrderConfirmationText, _alriRiaViewModel.SelectedWebOrder.OrderReference)}", $"{Resources.AppResources.YesText}", $"{Resources.AppResources.NoText}") == true)
+            if(await DisplayAlert($"{AppResources.CompleteOrderText}", $"{string.Format(AppResources.CompleteOrderConfirmationText, _alriRiaViewModel.SelectedWebOrder.OrderReference)}", $"{AppResources.YesText}", $"{AppResources.NoText}") == true)
             {
                 // The command is started but not awaited, so the page closes without waiting for
                 // the payment to finish and without seeing whether it failed.
@@ -54,7 +55,7 @@ namespace AllaVan.Pages
 
         private async void CancelOrderButton_Clicked(object sender, EventArgs e)
         {
-            if (await DisplayAlert($"{Resources.AppResources.CancelOrderText}", $"{string.Format(Resources.AppResources.CancelOrderConfirmationText, _alriRiaViewModel.SelectedWebOrder.OrderReference)}", $"{Resources.AppResources.YesText}", $"{Resources.AppResources.NoText}") == true)
+            if (await DisplayAlert($"{AppResources.CancelOrderText}", $"{string.Format(AppResources.CancelOrderConfirmationText, _alriRiaViewModel.SelectedWebOrder.OrderReference)}", $"{AppResources.YesText}", $"{AppResources.NoText}") == true)
             {
                 // Runs only after a Yes; a No leaves the pop-up open.
                 _alriRiaViewModel.CancelWebOrderCommand.Execute(null);

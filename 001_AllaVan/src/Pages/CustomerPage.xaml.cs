@@ -1,4 +1,5 @@
 using AllaVan.Classes;
+using AllaVan.Resources;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -25,8 +26,8 @@ namespace AllaVan.Pages
             // Both view models share the one settings instance.
             _selectArtworkViewModel = new ViewModels.SelectArtworkViewModel() { SettingsViewModel = _settingsViewModel };
             _customerViewModel = new ViewModels.CustomerViewModel(_settingsViewModel);
-            _customerViewModel.NewCustomerMissingDataAction += () => NewCustomerMissingData();
-            _customerViewModel.ExistingCustomerMissingDataAction += () => ExistingCustomerMissingData();
+            _customerViewModel.NewCustomerMissingDataAction += NewCustomerMissingData;
+            _customerViewModel.ExistingCustomerMissingDataAction += ExistingCustomerMissingData;
 
             BindingContext = _customerViewModel;
         }
@@ -44,8 +45,8 @@ namespace AllaVan.Pages
             // thread, not on the worker thread from Task.Run.
             await Task.Run(async () =>
             {
-                _customerViewModel.NewCustomerMissingDataAction -= () => NewCustomerMissingData();
-                _customerViewModel.ExistingCustomerMissingDataAction -= () => ExistingCustomerMissingData();
+                _customerViewModel.NewCustomerMissingDataAction -= NewCustomerMissingData;
+                _customerViewModel.ExistingCustomerMissingDataAction -= ExistingCustomerMissingData;
 
                 if (_addNewCustomerPage != null)
                 {
@@ -70,8 +71,8 @@ namespace AllaVan.Pages
 
         private async void BackImageButton_Clicked(object sender, EventArgs e)
         {
-            _customerViewModel.NewCustomerMissingDataAction -= () => NewCustomerMissingData();
-            _customerViewModel.ExistingCustomerMissingDataAction -= () => ExistingCustomerMissingData();
+            _customerViewModel.NewCustomerMissingDataAction -= NewCustomerMissingData;
+            _customerViewModel.ExistingCustomerMissingDataAction -= ExistingCustomerMissingData;
             // The upload is awaited before the pop, so the page stays open until the upload
             // finishes. If the upload throws, the page does not close.
             await ApiHandler.UploadSuppliersAndArtworks(_customerViewModel.SettingsViewModel.BranchIdentifier, _customerViewModel.SettingsViewModel.ApiToken);
@@ -88,12 +89,12 @@ namespace AllaVan.Pages
 
         private async void NewCustomerMissingData()
         {
-            await DisplayAlert(Resources.AppResources.NewCustomerText, Resources.AppResources.SupplyIdAndNameOfNewCustomer, Resources.AppResources.OkText);
+            await DisplayAlert(AppResources.NewCustomerText, AppResources.SupplyIdAndNameOfNewCustomer, AppResources.OkText);
         }
 
         private async void ExistingCustomerMissingData()
         {
-            await DisplayAlert(Resources.AppResources.EditCustomerText, Resources.AppResources.SupplyIdAndNameOfCustomer, Resources.AppResources.OkText);
+            await DisplayAlert(AppResources.EditCustomerText, AppResources.SupplyIdAndNameOfCustomer, AppResources.OkText);
         }
 
         private void SaveCustomerChangesButton_Clicked(object sender, EventArgs e)

@@ -30,7 +30,7 @@ public partial class EditRegularItemPage : ContentPage
         base.OnAppearing();
 
         // Semi-transparent grey behind the centred frame gives the dimmed modal overlay.
-        BackgroundColor = new Color(128, 128, 128, 0.3);
+        BackgroundColor = new Color(0.5, 0.5, 0.5, 0.3);
     }
 
     /// <summary>

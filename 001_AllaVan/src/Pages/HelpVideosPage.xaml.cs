@@ -1,4 +1,3 @@
-using AllaVan.Model;
 using AllaVan.ViewModels;
 using System;
 using System.Threading.Tasks;

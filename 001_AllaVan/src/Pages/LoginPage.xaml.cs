@@ -50,6 +50,9 @@ namespace AllaVan.Pages
                 DeviceNotValidated();
             };
 
+            loginViewModel.SettingsLoadedAction += () => SettingsLoaded();
+            loginViewModel.BranchIdScannedAction += () => ScanBranchIdButton_Clicked(ScanBranchIdButton, EventArgs.Empty);
+
             InitializeComponent();
 
             _autoLogout = autoLogout;
@@ -196,7 +199,7 @@ namespace AllaVan.Pages
 
         void ScanBranchIdButton_Clicked(object sender, EventArgs e)
         {
-            
+            PasscodeEntry.Focus();
         }
     }
 }

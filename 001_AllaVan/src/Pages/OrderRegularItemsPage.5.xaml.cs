@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AllaVan.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OrderRegularItemsPage : ContentPage
     {
 		public OrderRegularItemsPage()

@@ -20,6 +20,8 @@ public partial class OrderRegularItemsPage : ContentPage
         _settings = settings;
 
         BindingContext = new OrderRegularItemsViewModel(settings);
+        BasketListView.ItemTemplate = new DataTemplate(LoadDataTemplate);
+        BindableLayout.SetItemTemplate(ShipToAddressesLayout, CreateShipToTemplate());
 
         // Registered with this page as recipient; these handlers stay active until the back button
         // unregisters them.

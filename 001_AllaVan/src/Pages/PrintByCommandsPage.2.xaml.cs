@@ -1,15 +1,15 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using AllaVan.ViewModels;
-using AllaVan.Droid;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using Xamarin.Essentials;
 using Plugin.LatestVersion;
 using Xamarin.Forms.PlatformConfiguration;
-using AllaVan.Enums;
 using System.Collections.Concurrent;
 using System.Collections.ObjectModel;
 using static Android.Graphics.ColorSpace;
@@ -20,8 +20,6 @@ using Android.Text.Method;
 using AllaVan.Models;
 using System.Data;
 using System.Globalization;
-using static AllaVan.Classes.OutGoingAlriRiaData;
-using AllaVan.WebApi;
 using Newtonsoft.Json;
 
 namespace AllaVan.Pages
@@ -30,9 +28,10 @@ namespace AllaVan.Pages
     {
         /// <summary>
         /// Rebuilds the printer list from scratch each call. When no paired printer can be listed,
-        /// it holds a single placeholder entry with a null MacAddress instead of being empty.
+        /// it holds a single placeholder entry with a null MacAddress instead of being empty, and
+        /// the result is false.
         /// </summary>
-        private void LoadBluetoothDevices()
+        private async Task<bool> LoadBluetoothDevices()
         {
             _settingsViewModel.BluetoothDevices = new BluetoothDevices()
             {
@@ -52,7 +51,7 @@ namespace AllaVan.Pages
                     MacAddress = null
                 });
 
-                return;
+                return false;
             }
 
             // Reached only when the adapter exists, so DefaultAdapter is not null here. Paired
@@ -78,8 +77,10 @@ namespace AllaVan.Pages
                     MacAddress = null
                 });
 
-                return;
+                return false;
             }
+
+            return true;
         }
 
         private async void AboutAlriRiaButton_Clicked(object sender, EventArgs e)
@@ -103,11 +104,10 @@ namespace AllaVan.Pages
                     .ToList();
             }
 
-            // If HelpVideos is null, helpVideos is still null here, and the ObservableCollection
-            // constructor throws on a null list.
+            // With no videos at all the list is empty.
             var aboutViewModel = new AboutViewModel()
             {
-                HelpVideos = new ObservableCollection<HelpVideo>(helpVideos),
+                HelpVideos = new ObservableCollection<HelpVideo>(helpVideos ?? new List<HelpVideo>()),
                 SupportEmail = _settingsViewModel.SupportEmail,
                 SupportTelNo = _settingsViewModel.SupportTelNo
             };

@@ -19,9 +19,7 @@ using AllaVan.ViewModels;
 using AllaVan.Classes;
 using AllaVan.Messenger;
 using AllaVan.Models;
-using AllaVan.Modals;
 using AllaVan.Helpers;
-using AllaVan.Enums;
 using CommunityToolkit.Mvvm.Messaging;
 using CommunityToolkit.Mvvm.ComponentModel;
 
@@ -179,11 +177,6 @@ namespace AllaVan.Pages
             {
                 this._printByCommandsViewModel.CheckLocalUsersExistCommand.Execute(null);
             }
-        }
-        private async Task<bool> LoadBluetoothDevices()
-        {
-            await Task.Run(() => {;});
-            return true;
         }
         private void AutoLogout()
         {
@@ -402,6 +395,7 @@ namespace AllaVan.Pages
             };
             // Error messages are refreshed before the modal opens so that its list is filled when
             // shown.
+            this._alriRiaViewModel.PrintId = this._printByCommandsViewModel.PrintId;
             await this._alriRiaViewModel.RefreshPrintErrorMessages();
             await this._recordPrintErrorPage.SetClosePageAction();
             Application.Current.ModalPopping += HandleModalPopping;
@@ -433,9 +427,7 @@ namespace AllaVan.Pages
         {
             string languageCode = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
 
-            // Videos in the UI language come first, then English. If both are empty or HelpVideos
-            // is null, videos is null, and the ObservableCollection constructor below throws on a
-            // null list.
+            // Videos in the UI language come first, then English; with none the list is empty.
             List<HelpVideo> videos = this._settingsViewModel.HelpVideos?.Where(x => x.Language.Equals(languageCode, StringComparison.OrdinalIgnoreCase))?.ToList();
             if (videos == null || videos.Count == 0)
             {
@@ -443,7 +435,7 @@ namespace AllaVan.Pages
             }
             var aboutVM = new AboutViewModel()
             {
-                HelpVideos = new System.Collections.ObjectModel.ObservableCollection<HelpVideo>(videos),
+                HelpVideos = new System.Collections.ObjectModel.ObservableCollection<HelpVideo>(videos ?? new List<HelpVideo>()),
                 SupportEmail = this._settingsViewModel.SupportEmail,
                 SupportTelNo = this._settingsViewModel.SupportTelNo,
             };

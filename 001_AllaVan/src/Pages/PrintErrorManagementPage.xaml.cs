@@ -30,8 +30,7 @@ namespace AllaVan.Pages
 
         private async void BackImageButton_Clicked(object sender, EventArgs e)
         {
-            // Save before uploading so the upload includes this session's edits; the page closes
-            // only after both finish.
+            // The page closes only after the save and the upload finish.
             await _printErrorViewModel.SaveChanges();
             await _printErrorViewModel.UploadPrintErrorsAsync();
             await Application.Current.MainPage.Navigation.PopModalAsync();
@@ -46,7 +45,7 @@ namespace AllaVan.Pages
         {
             await Task.Run(async () =>
             {
-                _printErrorViewModel.MissingDataAction -= () => { MissingData(); };
+                _printErrorViewModel.MissingDataAction -= MissingData;
 
                 // Close the add page first so it is popped before this page.
                 if (_addNewPrintErrorMessagePage != null)

@@ -1,10 +1,8 @@
+using System;
+using System.Threading.Tasks;
 using AllaVan.Controls;
-using AllaVan.Localization;
 using AllaVan.Models;
-using AllaVan.Services.BluetoothService;
-using AllaVan.Services.NetworkService;
-using AllaVan.Services.PrinterSettingsService;
-using AllaVan.View_Models;
+using AllaVan.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -20,5 +18,37 @@ namespace AllaVan.Pages
             // BindingContext is set here for the bindings.
             InitializeComponent();
         }
+
+        public PrinterSettingsPage(SettingsViewModel model) : this()
+        {
+            BindingContext = model;
+        }
+
+        public async Task AutoClosePage()
+        {
+            await Task.Run(() =>
+            {
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    await Application.Current.MainPage.Navigation.PopModalAsync();
+                });
+            });
+        }
+
+        private async void BackImageButton_Clicked(object sender, EventArgs e)
+        {
+            await Application.Current.MainPage.Navigation.PopModalAsync();
+        }
+
+        // The pickers are hidden; focusing one opens its selection dialog.
+        private void SelectConnection_Clicked(object sender, EventArgs e) => ConnectionPicker.Focus();
+
+        private void MACAddressLabel_Clicked(object sender, EventArgs e) => BluetoothDevicePicker.Focus();
+
+        private void RibbonColourLabel_Clicked(object sender, EventArgs e) => RibbonColourPicker.Focus();
+
+        private void PrintSpeedLabel_Clicked(object sender, EventArgs e) => PrintSpeedPicker.Focus();
+
+        private void PrintDarkness_Clicked(object sender, EventArgs e) => PrintDarknessPicker.Focus();
     }
 }

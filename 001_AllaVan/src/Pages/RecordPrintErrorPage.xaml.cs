@@ -1,7 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using AllaVan.CommonTypes;
-using AllaVan.Database.Repositories;
 using AllaVan.Models;
 using AllaVan.ViewModels;
 using Xamarin.Forms;

@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using AllaVan.Resources;
 using CommunityToolkit.Mvvm.Messaging;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -27,14 +28,14 @@ namespace AllaVan.Pages
 		AboutPage aboutPage;
 		List<Classes.SettingItem> SettingItems = new List<Classes.SettingItem>()
 		{
-			new Classes.SettingItem(){Category="Printer", Title=Resources.AppResources.PrinterSettingsText, Description=Resources.AppResources.PrinterSettingsDescriptionText, UserLevel=2},
-			new Classes.SettingItem(){Category="Customer", Title=Resources.AppResources.CustomersText, Description=Resources.AppResources.CustomersDescriptionText, UserLevel=3},
-			new Classes.SettingItem(){Category="Records", Title=Resources.AppResources.PrintRecordsText, Description=Resources.AppResources.PrintRecordsDescriptionText, UserLevel=1},
-			new Classes.SettingItem(){Category="PrintErrorManagement", Title=Resources.AppResources.PrintErrorManagementText, Description=Resources.AppResources.PrintErrorManagementDescriptionText, UserLevel=1},
-			new Classes.SettingItem(){Category="User", Title=Resources.AppResources.UsersText, Description=Resources.AppResources.UsersDescriptionText, UserLevel=3},
-			new Classes.SettingItem(){Category="Password", Title=Resources.AppResources.ChangePasswordText, Description=Resources.AppResources.ChangePasswordDescriptionText, UserLevel=1},
-			new Classes.SettingItem(){Category="SwitchUser", Title=Resources.AppResources.SwitchUserText, Description=Resources.AppResources.SwitchUserDescriptionText, UserLevel=1},
-			new Classes.SettingItem(){Category="About", Title=Resources.AppResources.AboutAlriRia, Description=Resources.AppResources.AboutAlriRiaDescription, UserLevel=1},
+			new Classes.SettingItem(){Category="Printer", Title=AppResources.PrinterSettingsText, Description=AppResources.PrinterSettingsDescriptionText, UserLevel=2},
+			new Classes.SettingItem(){Category="Customer", Title=AppResources.CustomersText, Description=AppResources.CustomersDescriptionText, UserLevel=3},
+			new Classes.SettingItem(){Category="Records", Title=AppResources.PrintRecordsText, Description=AppResources.PrintRecordsDescriptionText, UserLevel=1},
+			new Classes.SettingItem(){Category="PrintErrorManagement", Title=AppResources.PrintErrorManagementText, Description=AppResources.PrintErrorManagementDescriptionText, UserLevel=1},
+			new Classes.SettingItem(){Category="User", Title=AppResources.UsersText, Description=AppResources.UsersDescriptionText, UserLevel=3},
+			new Classes.SettingItem(){Category="Password", Title=AppResources.ChangePasswordText, Description=AppResources.ChangePasswordDescriptionText, UserLevel=1},
+			new Classes.SettingItem(){Category="SwitchUser", Title=AppResources.SwitchUserText, Description=AppResources.SwitchUserDescriptionText, UserLevel=1},
+			new Classes.SettingItem(){Category="About", Title=AppResources.AboutAlriRia, Description=AppResources.AboutAlriRiaDescription, UserLevel=1},
 		};
 
 		public SettingsMenuPage(ViewModels.SettingsViewModel model, ViewModels.AlriRiaViewModel alriRiaViewModel)
@@ -72,6 +73,7 @@ namespace AllaVan.Pages
 			// Clearing first keeps a rebuild from listing items twice. The same role filter and 3
 			// fallback as the constructor apply.
 			MenuItemsStackLayout.Children.Clear();
+			_alriRiaViewModel.LoggedInUser = user;
 
 			foreach (var item in SettingItems.Where(x => x.UserLevel <= (user?.RoleId ?? 3)))
 			{
@@ -268,6 +270,7 @@ namespace AllaVan.Pages
 			if (Classes.AlriRiaUtilities.CheckInternetAvailable())
 			{
 				var onlineArtworks = await Classes.ApiHandler.GetOnlineArtworkList(_settingsViewModel.BranchIdentifier, _settingsViewModel.ApiToken);
+				if (onlineArtworks is null) return;
 				var deviceArtworks = await App.Database.GetLocalArtworkListAsync();
 				// A local artwork whose Id is absent online loses both its record and its file.
 				// The file is stored with .jpg in place of .bmp, so "a.bmp" is deleted as "a.jpg".

@@ -227,7 +227,7 @@ namespace AllaVan.ViewModels
 				{
 					var xmlDoc = System.Xml.Linq.XDocument.Load(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "templates", order.Template + ".npt"));
 					var root = xmlDoc.Root;
-					var plates = root.Elements("Plates").Where(x => x.Element("Display").Value == "Front").ToList();
+					var plates = root.Elements("Plates").Elements().Where(x => x.Element("Display").Value == "Front").ToList();
 					var templates = new List<NumberPlateTemplate>();
 					//Load templates
 					foreach (var plate in plates)

@@ -93,7 +93,7 @@ namespace AllaVan.ViewModels
             get { return _lastRegistration; }
             set
             {
-                if (string.IsNullOrWhiteSpace(_lastRegistration) || !_lastRegistration.Equals(_registration))
+                if (string.IsNullOrWhiteSpace(_lastRegistration) || !_lastRegistration.Equals(value))
                 {
                     _lastRegistration = value;
                     IgnoreCurrentRegistration = false;
@@ -390,7 +390,7 @@ namespace AllaVan.ViewModels
                 string templatePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "templates", _currentTemplate);
 
                 XElement plate = XDocument.Load(templatePath)
-                    .Root.Elements("Plates")
+                    .Root.Elements("Plates").Elements()
                     .Where(x => x.Element("ID").Value == _currentPlateId)
                     .FirstOrDefault();
 
@@ -434,7 +434,7 @@ namespace AllaVan.ViewModels
                     var defaultTemplate = templateNames.FirstOrDefault(x => x.ToLower().Contains("standard")) ?? templateNames.FirstOrDefault();
 
                     XElement plate = XDocument.Load(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "templates", defaultTemplate + ".npt"))
-                        .Root.Elements("Plates")
+                        .Root.Elements("Plates").Elements()
                         .Where(x => x.Element("Display").Value == "Front")
                         .FirstOrDefault();
 
@@ -597,7 +597,7 @@ namespace AllaVan.ViewModels
             }
         }
 
-        private void PrintRegistration()
+        protected virtual void PrintRegistration()
         {
             try
             {
@@ -677,6 +677,7 @@ namespace AllaVan.ViewModels
                     await ApiHandler.UploadLocalUser(newUser, SettingsViewModel.BranchIdentifier, SettingsViewModel.ApiToken);
 
                     CreateLocalUser = false;
+                    NewUserCreatedAction?.Invoke(newUser);
                 }
             }
         }

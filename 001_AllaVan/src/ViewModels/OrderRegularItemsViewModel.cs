@@ -730,18 +730,18 @@ namespace AllaVan.ViewModels
                 // less skips the multiple check.
                 if (item.OrderQuantity < item.MinimumOrderQuantity)
                 {
-                    ErrorMessage = $"Product {_selectedRegularItem.ItemNumber} has a minimum order of {_selectedRegularItem.MinimumQuantity} items.";
-                    item.QuantityBackground = Android.Graphics.Color.Yellow;
+                    ErrorMessage = $"Product {_selectedRegularItem.ItemNumber} has a minimum order of {_selectedRegularItem.MinimumOrderQuantity} items.";
+                    item.QuantityBackground = Color.Yellow;
                 }
                 else if (item.PackSize > 0 && item.OrderQuantity % item.PackSize != 0)
                 {
                     ErrorMessage = $"Product {item.ItemNumber} is only available in multiples of {item.PackSize}.";
-                    item.QuantityBackground = Android.Graphics.Color.Yellow;
+                    item.QuantityBackground = Color.Yellow;
                 }
                 else
                 {
                     ErrorMessage = null;
-                    item.QuantityBackground = Android.Graphics.Color.White;
+                    item.QuantityBackground = Color.White;
 
                     if (_basket == null)
                     {

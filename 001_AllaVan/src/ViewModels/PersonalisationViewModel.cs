@@ -341,7 +341,7 @@ namespace AllaVan.ViewModels
 
 		private async void SaveIgnorePostcode()
 		{
-			bool ignorePostcode = false;
+			bool ignorePostcode = _ignorePostcode;
 			try
 			{
 				await Task.Run(async () =>
@@ -357,6 +357,7 @@ namespace AllaVan.ViewModels
 						};
 					}
 
+					result.Value = _ignorePostcode ? "true" : "false";
 					await App.Database.SaveSetting(result);
 				});
 			}

@@ -14,7 +14,7 @@ namespace AllaVan.ViewModels
     /// <summary>
     /// Backs the print-record form. It builds one PrintRecordModel per print, uploads it when a
     /// connection is available and always tries to store it locally. The caller reads IsCancelled
-    /// and PrintId once the form closes.
+    /// and PrintId once the form closes; the stored record stays as RecordToUpdate for a repeat.
     /// </summary>
     public class PrintRecordViewModel : BaseViewModel
     {
@@ -347,6 +347,7 @@ namespace AllaVan.ViewModels
             {
                 // saved so no issue printing...
                 PrintId = model.Id;
+                _recordToUpdate = model;
 
             }
             else
@@ -408,6 +409,7 @@ namespace AllaVan.ViewModels
             {
                 // saved so no issue printing...
                 PrintId = model.Id;
+                _recordToUpdate = model;
 
             }
             else
@@ -464,6 +466,7 @@ namespace AllaVan.ViewModels
             {
                 // saved so no issue printing...
                 PrintId = model.Id;
+                _recordToUpdate = model;
 
             }
             else
@@ -519,6 +522,7 @@ namespace AllaVan.ViewModels
             {
                 // saved so no issue printing...
                 PrintId = model.Id;
+                _recordToUpdate = model;
 
             }
             else
@@ -568,6 +572,7 @@ namespace AllaVan.ViewModels
             {
                 // saved so no issue printing...
                 PrintId = model.Id;
+                _recordToUpdate = model;
 
             }
             else

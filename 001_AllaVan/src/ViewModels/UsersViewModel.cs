@@ -97,7 +97,7 @@ namespace AllaVan.ViewModels
             }
             set
             {
-                SetProperty(ref _selectedUsername, SelectedUser?.Username);
+                SetProperty(ref _selectedUsername, value);
             }
         }
         public string SelectedUserPassword

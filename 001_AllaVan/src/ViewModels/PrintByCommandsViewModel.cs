@@ -1,32 +1,31 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
 using AllaVan.Classes;
-using AllaVan.Database;
-using AllaVan.Enums;
 using AllaVan.Extensions;
 using AllaVan.Helpers;
 using AllaVan.Interfaces;
 using AllaVan.Messenger;
 using AllaVan.Models;
-using AllaVan.View;
 using AllaVan.ViewModels;
-using AllaVan.Views;
 using Plugin.LatestVersion;
 using SkiaSharp;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using AllaVan.Resources;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Result = AllaVan.Database.Result;
 
 namespace AllaVan.ViewModels
 {
-    public class AlriRiaMainPageViewModel : ObservableRecipient
+    public class PrintByCommandsViewModel : AlriRiaViewModel
     {
         /// <summary>
         /// This holds the length worked out for the dealer artwork gap the last time artwork was
@@ -34,13 +33,11 @@ namespace AllaVan.ViewModels
         /// </summary>
         private float _artworkGapDots;
         private SKBitmap _registrationPreview;
-        private string _registration;
         private Plate _selectedPlate = null;
         private Personalisation _selectedPersonalisation;
 
         #region COMMANDS
 
-        public ICommand PrintRegistrationCommand { get; private set; }
         public ICommand UpdateRecordCommand { get; private set; }
 
 
@@ -51,12 +48,26 @@ namespace AllaVan.ViewModels
         public ICommand SetPostcodeItalicCommand { get; private set; }
         public ICommand StartPrintProcessCommand { get; private set; }
         public ICommand RefreshTemplatesCommand { get; private set; }
-        public ICommand CheckLocalUsersExistCommand { get; private set; }
-        public ICommand SaveLocalUserCommand { get; private set; }
-
-        public SettingsViewModel SettingsViewModel { get; set; }
 
         #endregion
+
+        public Action ShowPreviewImageAction, SelectTemplateAction, RegistrationMissingAction, GetCustomerRecordAction, PrintRegistrationAction;
+        public Action<string> RegistrationNotValidAction, ShowPrintResultAction;
+        public Action<string, bool> ConfirmPrintAction;
+
+        private List<CommandTemplate> _commandTemplates;
+
+        public List<CommandTemplate> CommandTemplates
+        {
+            get => _commandTemplates;
+            private set => SetProperty(ref _commandTemplates, value);
+        }
+
+        public PrintRecordViewModel PrintRecordViewModel { get; } = new PrintRecordViewModel();
+
+        public string Username { get; set; }
+
+        public string Country => _selectedTemplate?.Country;
 
         /// <summary>
         /// All millimetre values are converted to pixels at this dot density.
@@ -67,17 +78,6 @@ namespace AllaVan.ViewModels
         {
             get { return _registrationPreview; }
             private set => SetProperty(ref _registrationPreview, value);
-        }
-
-        public string Registration
-        {
-            get { return _registration; }
-            // Every change to the registration text redraws the whole preview.
-            set
-            {
-                SetProperty(ref _registration, value);
-                DrawRegistrationPreview();
-            }
         }
 
         public Plate SelectedPlate
@@ -119,15 +119,6 @@ namespace AllaVan.ViewModels
                 SettingsViewModel.FlagSelected.Value = $"{_flag}";
                 SettingsViewModel.SaveSettingAsync(SettingsViewModel.FlagSelected);
             }
-        }
-
-
-        private string _selectedFlag;
-
-        public string SelectedFlag
-        {
-            get => _selectedFlag;
-            set => SetProperty(ref _selectedFlag, value);
         }
 
         private CommandTemplate _selectedTemplate;
@@ -173,10 +164,154 @@ namespace AllaVan.ViewModels
 
         #endregion
 
-        public AlriRiaMainPageViewModel()
+        public PrintByCommandsViewModel()
         {
+            SelectedFlag = "_default.png";
+            DrawRegistrationPreviewCommand = new Command(() => { if (CommandTemplates == null) LoadAllTemplates(); else DrawRegistrationPreview(); });
+            RefreshTemplatesCommand = new Command(() => { LoadAllTemplates(); SelectTemplateAction?.Invoke(); });
+            StartPrintProcessCommand = new Command(StartPrintProcess);
+            UpdateRecordCommand = new Command(() => PrintRecordViewModel.UpdatePreviousRecordCommand.Execute(null));
 
+            // Every change to the registration text redraws the whole preview.
+            PropertyChanged += (sender, e) => { if (e.PropertyName == nameof(Registration)) DrawRegistrationPreview(); };
+        }
 
+        private void SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+
+        /// <summary>
+        /// Reads the command templates (*.npc) kept locally, or the app's standard one, and selects the
+        /// last used template with the saved border and flag choices.
+        /// </summary>
+        public void LoadAllTemplates()
+        {
+            try
+            {
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "templates");
+                List<XDocument> documents = Directory.Exists(folder) ? Directory.EnumerateFiles(folder, "*.npc").OrderBy(x => x).Select(x => XDocument.Load(x)).ToList() : new List<XDocument>();
+                if (documents.Count == 0) documents.Add(DependencyService.Get<IAssetHelper>().GetTemplateFromAsset());
+
+                var serializer = new XmlSerializer(typeof(CommandTemplate));
+                CommandTemplates = documents.Where(x => x != null).Select(x => (CommandTemplate)serializer.Deserialize(x.CreateReader())).ToList();
+
+                bool.TryParse(SettingsViewModel.BorderSelected.Value, out _border);
+                bool.TryParse(SettingsViewModel.FlagSelected.Value, out _flag);
+                OnPropertyChanged(nameof(Border));
+                OnPropertyChanged(nameof(Flag));
+                SelectedTemplate = CommandTemplates.FirstOrDefault(x => x.Id.ToString() == SettingsViewModel.LastNpcTemplateId.Value) ?? CommandTemplates.FirstOrDefault();
+            }
+            catch (Exception ex)
+            {
+                NLogHelper nLog = new NLogHelper();
+                nLog.Error("Error loading templates", ex);
+            }
+        }
+
+        /// <summary>
+        /// Checks that there is something to print, fills in the print record, then asks the page
+        /// to confirm a repeat print or to take the print record (a showplate needs none).
+        /// </summary>
+        private async void StartPrintProcess()
+        {
+            if (string.IsNullOrWhiteSpace(Registration))
+            {
+                RegistrationMissingAction?.Invoke();
+                return;
+            }
+
+            if (_selectedPlate == null)
+            {
+                SelectTemplateAction?.Invoke();
+                return;
+            }
+
+            try
+            {
+                PrintRecordViewModel.SettingsViewModel = SettingsViewModel;
+                PrintRecordViewModel.Registration = Registration.Trim().ToUpper();
+                PrintRecordViewModel.TemplateName = _selectedTemplate.DisplayName;
+                PrintRecordViewModel.PlateSize = _selectedPlate.PlateSize;
+                PrintRecordViewModel.Artwork = ArtworkText;
+                PrintRecordViewModel.StaffName = Username;
+                PrintRecordViewModel.IsShowplate = Country == "SP";
+
+                // A repeat of the registration whose record was taken last updates that record.
+                bool update = PrintRecordViewModel.RecordToUpdate?.Registration == PrintRecordViewModel.Registration;
+                if (!update)
+                {
+                    await PrintRecordViewModel.LoadPickerLists();
+                    PrintRecordViewModel.RecordToUpdate = null;
+                    if (SelectedPersonalisation != null) await PrintRecordViewModel.GetCustomerFromPersonalisation(SelectedPersonalisation);
+                }
+
+                if (PrintRecordViewModel.IsShowplate)
+                {
+                    PrintRecordViewModel.SaveBasicRecordCommand.Execute(null);
+                    PrintRegistrationAction?.Invoke();
+                    return;
+                }
+
+                var printedPreviously = await RegistrationPrintedPreviously();
+                if (printedPreviously.Item1) ConfirmPrintAction?.Invoke(printedPreviously.Item3, update);
+                else GetCustomerRecordAction?.Invoke();
+            }
+            catch (Exception ex)
+            {
+                NLogHelper nLog = new NLogHelper();
+                nLog.Error("Error starting print process", ex);
+            }
+        }
+
+        private string ArtworkText => SelectedPersonalisation == null ? null : $"{SelectedPersonalisation.Company} {SelectedPersonalisation.Postcode}".Trim();
+
+        /// <summary>
+        /// Sends the template's feed and plate commands, with the registration and artwork filled in,
+        /// to the printer (USB, or Bluetooth when selected).
+        /// </summary>
+        protected override async void PrintRegistration()
+        {
+            try
+            {
+                List<string> printCommands = _selectedTemplate.TSPPrinter.Feed?.PrintCommands?.Select(x => x.Command).ToList() ?? new List<string>();
+
+                foreach (PrintCommand printCommand in _selectedPlate.PrintCommands)
+                {
+                    string type = printCommand.Type?.ToUpper();
+                    if (type == "REMARK" || (type == "BSMARK" && !SettingsViewModel.PrintBSMark) || (type == "ARTWORK" && SelectedPersonalisation == null)) continue;
+
+                    printCommands.Add(printCommand.Command.Replace("{REGISTRATION}", RegistrationText(printCommand)).Replace("{ARTWORK}", ArtworkText));
+                }
+
+                IUsb usb = DependencyService.Get<IUsb>();
+                bool printed = SettingsViewModel.BluetoothSelected ? await usb.SOLVOFENBluetoothPrint(printCommands, SettingsViewModel.PrinterMacAddress) : usb.SOLVOFENPrint(printCommands);
+
+                ShowPrintResultAction?.Invoke(printed ? $"{AppResources.PrintingText} {Registration.Trim().ToUpper()}" : AppResources.FailedToConnectToPrinter);
+                if (printed)
+                {
+                    PrintId = PrintRecordViewModel.PrintId ?? Guid.Empty;
+                    LastRegistration = Registration.Trim().ToUpper();
+                }
+            }
+            catch (Exception ex)
+            {
+                NLogHelper nLog = new NLogHelper();
+                nLog.Error("Error printing registration", ex);
+            }
+        }
+
+        /// <summary>
+        /// The whole registration, or for a CHARACTER command the part it prints (as drawn).
+        /// </summary>
+        private string RegistrationText(PrintCommand command)
+        {
+            string registration = Registration.Trim().ToUpper();
+            if (command.Format?.ToUpper() != "CHARACTER") return registration;
+
+            string[] parts = registration.Replace('-', ' ').Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            return command.RegistrationPart > 0 && command.RegistrationPart <= parts.Length ? parts[command.RegistrationPart - 1] : "";
         }
 
         async void DrawRegistrationPreview()
@@ -262,11 +397,10 @@ namespace AllaVan.ViewModels
                         }
 
                         // Commands with a blank Type are left out, because the switch below calls
-                        // ToUpper on Type. Types the switch does not list, BORDER among them, are
-                        // skipped inside the loop.
+                        // ToUpper on Type; so are BORDER (drawn above) and REMARK.
                         List<PrintCommand> commands = _selectedPlate.PrintCommands?
                             .Where(x => !string.IsNullOrWhiteSpace(x.Type) &&
-                            (x.Type?.ToUpper() != "BORDER" || x.Type?.ToUpper() != "REMARK"))
+                            (x.Type?.ToUpper() != "BORDER" && x.Type?.ToUpper() != "REMARK"))
                             ?.ToList();
 
 
@@ -358,7 +492,7 @@ namespace AllaVan.ViewModels
                             float widthPixels = _selectedPlate.FlagWidthMM.ConvertMMToPixels(_imageDpi);
                             float heightPixels = _selectedPlate.FlagHeightMM.ConvertMMToPixels(_imageDpi);
 
-                            SKImage image = DependencyService.Get<IAssetHelper>().GetFlagFromAsset(_selectedFlag, _selectedTemplate.Country);
+                            SKImage image = DependencyService.Get<IAssetHelper>().GetFlagFromAsset(SelectedFlag, _selectedTemplate.Country);
                             canvas.DrawImage(image, new SKRect(topPixels, leftPixels, topPixels + widthPixels, leftPixels + heightPixels));
                         }
                     }
@@ -374,6 +508,7 @@ namespace AllaVan.ViewModels
             // This message is sent even when drawing failed and was only logged, so the page may
             // show a blank or partly drawn bitmap.
             WeakReferenceMessenger.Default.Send(new ShowPreviewImageMessage(true));
+            ShowPreviewImageAction?.Invoke();
         }
 
         async void GetSelectedPlate(string property = null)
@@ -628,7 +763,7 @@ namespace AllaVan.ViewModels
             {
                 // The registration is split on spaces and dashes into parts, and RegistrationPart
                 // counts from 1. For example, "AB12-CDE" with part 2 prints "CDE".
-                string regToPrint = string.Copy(_registration)?.Trim().Replace('-', ' ').Split(' ', StringSplitOptions.RemoveEmptyEntries)[command.RegistrationPart - 1]?.ToUpper();
+                string regToPrint = string.Copy(Registration)?.Trim().Replace('-', ' ').Split(' ', StringSplitOptions.RemoveEmptyEntries)[command.RegistrationPart - 1]?.ToUpper();
 
                 float fontSizePixels = command.FontSizeMM.ConvertMMToPixels(_imageDpi);
                 float topPixels = (command.TopMM - (imageCropHeight / 2f) + command.HeightMM).ConvertMMToPixels(_imageDpi);
