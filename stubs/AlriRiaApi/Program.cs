@@ -136,6 +136,7 @@ namespace AlriRiaApi
                         case "users": Upsert(folder, kind, body, "localUserID"); break;
                         case "customers": foreach (var customer in body["Customers"].AsArray()) Upsert(folder, kind, customer, "Id"); break;
                         case "personalisations":
+                        case "printerrormessages":
                         case "printrecords": Upsert(folder, kind, body, "Id"); break;
                         case "printerrors": Upsert(folder, kind, body, null); break;
                         case "orders":

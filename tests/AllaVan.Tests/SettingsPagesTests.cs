@@ -179,7 +179,7 @@ namespace AllaVan.Tests
         }
 
         [Fact]
-        public void NewPrintErrorReasonAppearsInTheList()
+        public void NewPrintErrorReasonAppearsInTheListAndIsUploadedOnClose()
         {
             var menu = OpenMenu(1);
             var page = (PrintErrorManagementPage)OpenTile(menu, "PrintErrorManagement");
@@ -195,6 +195,8 @@ namespace AllaVan.Tests
             Tap(addPage.FindByName<Button>("SaveButton"));
             Assert.Same(page, Top);
             Assert.Contains(viewModel.PrintErrorMessages, x => x.Code == code && x.Active);
+            Tap(page.FindByName<ImageButton>("BackImageButton"));
+            Assert.Contains(code, File.ReadAllText(Path.Combine(_dataFolder, Branch, "printerrormessages.json")));
         }
 
         [Fact]

@@ -169,10 +169,6 @@ namespace AllaVan.Classes
 
         public Task SavePrintErrorAsync(PrintErrorModel printError) => _database.InsertAsync(printError);
 
-        public Task<List<PrintErrorModel>> GetPrintErrorsToUploadAsync() => _database.Table<PrintErrorModel>().Where(x => x.DateUploaded == null).ToListAsync();
-
-        public Task UpdatePrintErrorAsync(PrintErrorModel printError) => _database.UpdateAsync(printError);
-
         public async Task<ObservableCollection<PrintErrorMessagesModel>> GetAllPrintErrorMessagesAsync(bool activeOnly) =>
             new ObservableCollection<PrintErrorMessagesModel>(await _database.Table<PrintErrorMessagesModel>().Where(x => x.Active || !activeOnly).OrderBy(x => x.Code).ToListAsync());
 

@@ -143,6 +143,8 @@ namespace AllaVan.Classes
 
         public static Task<bool> UploadPrintErrorRecord(PrintErrorAPIModel printError) => Upload("print error", "printerrors", printError.BranchId, printError.SecretKey, printError);
 
+        public static Task<bool> UploadPrintErrorMessage(PrintErrorMessagesModel message, string branchIdentifier, string apiToken) => Upload("print error reason", "printerrormessages", branchIdentifier, apiToken, message);
+
         public static Task<bool> UploadLocalUser(User user, string branchIdentifier, string apiToken) => Upload("user", "users", branchIdentifier, apiToken, new OnlineUser
         {
             Id = user.Id,

@@ -18,12 +18,12 @@ public partial class ChangePasswordPage : ContentPage
         InitializeComponent();
 
         _changePasswordViewModel = new ChangePasswordViewModel(user, settingsViewModel);
-        _changePasswordViewModel.CurrentPasswordMissingAction += CurrentPasswordMissing;
-        _changePasswordViewModel.CurrentPasswordIncorrectAction += CurrentPasswordIncorrect;
-        _changePasswordViewModel.NewPasswordMissingAction += NewPasswordMissing;
-        _changePasswordViewModel.NewPasswordNotMatchedAction += NewPasswordNotMatched;
-        _changePasswordViewModel.PasswordSavedAction += PasswordSaved;
-        _changePasswordViewModel.PasswordNotSavedAction += PasswordNotSaved;
+        _changePasswordViewModel.CurrentPasswordMissingAction += () => CurrentPasswordMissing();
+        _changePasswordViewModel.CurrentPasswordIncorrectAction += () => CurrentPasswordIncorrect();
+        _changePasswordViewModel.NewPasswordMissingAction += () => NewPasswordMissing();
+        _changePasswordViewModel.NewPasswordNotMatchedAction += () => NewPasswordNotMatched();
+        _changePasswordViewModel.PasswordSavedAction += () => PasswordSaved();
+        _changePasswordViewModel.PasswordNotSavedAction += () => PasswordNotSaved();
         // The handlers are wired before the binding context is set, so the bound Save command can
         // already raise alerts on this page.
         BindingContext = _changePasswordViewModel;
@@ -36,12 +36,12 @@ public partial class ChangePasswordPage : ContentPage
 
     private async void ClosePage()
     {
-        _changePasswordViewModel.CurrentPasswordMissingAction -= CurrentPasswordMissing;
-        _changePasswordViewModel.CurrentPasswordIncorrectAction -= CurrentPasswordIncorrect;
-        _changePasswordViewModel.NewPasswordMissingAction -= NewPasswordMissing;
-        _changePasswordViewModel.NewPasswordNotMatchedAction -= NewPasswordNotMatched;
-        _changePasswordViewModel.PasswordSavedAction -= PasswordSaved;
-        _changePasswordViewModel.PasswordNotSavedAction -= PasswordNotSaved;
+        _changePasswordViewModel.CurrentPasswordMissingAction -= () => CurrentPasswordMissing();
+        _changePasswordViewModel.CurrentPasswordIncorrectAction -= () => CurrentPasswordIncorrect();
+        _changePasswordViewModel.NewPasswordMissingAction -= () => NewPasswordMissing();
+        _changePasswordViewModel.NewPasswordNotMatchedAction -= () => NewPasswordNotMatched();
+        _changePasswordViewModel.PasswordSavedAction -= () => PasswordSaved();
+        _changePasswordViewModel.PasswordNotSavedAction -= () => PasswordNotSaved();
         // After this the field is null, so only one of ClosePage or AutoClosePage may run per page
         // instance; a second call throws NullReferenceException.
         _changePasswordViewModel = null;
@@ -55,12 +55,12 @@ public partial class ChangePasswordPage : ContentPage
         // task completes once the work is queued, not when the page has closed.
         await Task.Run(() => Device.BeginInvokeOnMainThread(async () =>
         {
-            _changePasswordViewModel.CurrentPasswordMissingAction -= CurrentPasswordMissing;
-            _changePasswordViewModel.CurrentPasswordIncorrectAction -= CurrentPasswordIncorrect;
-            _changePasswordViewModel.NewPasswordMissingAction -= NewPasswordMissing;
-            _changePasswordViewModel.NewPasswordNotMatchedAction -= NewPasswordNotMatched;
-            _changePasswordViewModel.PasswordSavedAction -= PasswordSaved;
-            _changePasswordViewModel.PasswordNotSavedAction -= PasswordNotSaved;
+            _changePasswordViewModel.CurrentPasswordMissingAction -= () => CurrentPasswordMissing();
+            _changePasswordViewModel.CurrentPasswordIncorrectAction -= () => CurrentPasswordIncorrect();
+            _changePasswordViewModel.NewPasswordMissingAction -= () => NewPasswordMissing();
+            _changePasswordViewModel.NewPasswordNotMatchedAction -= () => NewPasswordNotMatched();
+            _changePasswordViewModel.PasswordSavedAction -= () => PasswordSaved();
+            _changePasswordViewModel.PasswordNotSavedAction -= () => PasswordNotSaved();
             _changePasswordViewModel = null;
 
             // This pop passes true to animate the close.

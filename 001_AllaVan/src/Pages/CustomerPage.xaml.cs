@@ -26,8 +26,8 @@ namespace AllaVan.Pages
             // Both view models share the one settings instance.
             _selectArtworkViewModel = new ViewModels.SelectArtworkViewModel() { SettingsViewModel = _settingsViewModel };
             _customerViewModel = new ViewModels.CustomerViewModel(_settingsViewModel);
-            _customerViewModel.NewCustomerMissingDataAction += NewCustomerMissingData;
-            _customerViewModel.ExistingCustomerMissingDataAction += ExistingCustomerMissingData;
+            _customerViewModel.NewCustomerMissingDataAction += () => NewCustomerMissingData();
+            _customerViewModel.ExistingCustomerMissingDataAction += () => ExistingCustomerMissingData();
 
             BindingContext = _customerViewModel;
         }
@@ -45,8 +45,8 @@ namespace AllaVan.Pages
             // thread, not on the worker thread from Task.Run.
             await Task.Run(async () =>
             {
-                _customerViewModel.NewCustomerMissingDataAction -= NewCustomerMissingData;
-                _customerViewModel.ExistingCustomerMissingDataAction -= ExistingCustomerMissingData;
+                _customerViewModel.NewCustomerMissingDataAction -= () => NewCustomerMissingData();
+                _customerViewModel.ExistingCustomerMissingDataAction -= () => ExistingCustomerMissingData();
 
                 if (_addNewCustomerPage != null)
                 {
@@ -71,8 +71,8 @@ namespace AllaVan.Pages
 
         private async void BackImageButton_Clicked(object sender, EventArgs e)
         {
-            _customerViewModel.NewCustomerMissingDataAction -= NewCustomerMissingData;
-            _customerViewModel.ExistingCustomerMissingDataAction -= ExistingCustomerMissingData;
+            _customerViewModel.NewCustomerMissingDataAction -= () => NewCustomerMissingData();
+            _customerViewModel.ExistingCustomerMissingDataAction -= () => ExistingCustomerMissingData();
             // The upload is awaited before the pop, so the page stays open until the upload
             // finishes. If the upload throws, the page does not close.
             await ApiHandler.UploadSuppliersAndArtworks(_customerViewModel.SettingsViewModel.BranchIdentifier, _customerViewModel.SettingsViewModel.ApiToken);

@@ -30,7 +30,8 @@ namespace AllaVan.Pages
 
         private async void BackImageButton_Clicked(object sender, EventArgs e)
         {
-            // The page closes only after the save and the upload finish.
+            // Save before uploading so the upload includes this session's edits; the page closes
+            // only after both finish.
             await _printErrorViewModel.SaveChanges();
             await _printErrorViewModel.UploadPrintErrorsAsync();
             await Application.Current.MainPage.Navigation.PopModalAsync();
@@ -45,7 +46,7 @@ namespace AllaVan.Pages
         {
             await Task.Run(async () =>
             {
-                _printErrorViewModel.MissingDataAction -= MissingData;
+                _printErrorViewModel.MissingDataAction -= () => { MissingData(); };
 
                 // Close the add page first so it is popped before this page.
                 if (_addNewPrintErrorMessagePage != null)

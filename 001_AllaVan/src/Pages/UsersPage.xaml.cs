@@ -38,12 +38,24 @@ namespace AllaVan.Pages
             InitializeComponent();
 
             _usersViewModel = model;
-            _usersViewModel.NewUserMissingUsernameAction += NewUserMissingUsername;
-            _usersViewModel.NewUserMissingPasswordAction += NewUserMissingPassword;
-            _usersViewModel.NewUserNoPasswordMatchAction += NewUserNoPasswordMatch;
-            _usersViewModel.NewUserMissingRoleAction += NewUserMissingRole;
-            _usersViewModel.NewUserFailedAction += NewUserFailed;
-            _usersViewModel.EditUserNoPasswordMatchAction += EditUserNoPasswordMatch;
+            _usersViewModel.NewUserMissingUsernameAction += () => {
+                NewUserMissingUsername();
+            };
+            _usersViewModel.NewUserMissingPasswordAction += () => {
+                NewUserMissingPassword();
+            };
+            _usersViewModel.NewUserNoPasswordMatchAction += () => {
+                NewUserNoPasswordMatch();
+            };
+            _usersViewModel.NewUserMissingRoleAction += () => {
+                NewUserMissingRole();
+            };
+            _usersViewModel.NewUserFailedAction += (s) => {
+                NewUserFailed(s);
+            };
+            _usersViewModel.EditUserNoPasswordMatchAction += () => {
+                EditUserNoPasswordMatch();
+            };
 
 
             // Users and roles are loaded before the page is bound, so the list and the role
@@ -72,12 +84,24 @@ namespace AllaVan.Pages
             // Changes are uploaded on close, and the page is popped only after the upload
             // finishes.
             await _usersViewModel.UploadUsers();
-            _usersViewModel.NewUserMissingUsernameAction -= NewUserMissingUsername;
-            _usersViewModel.NewUserMissingPasswordAction -= NewUserMissingPassword;
-            _usersViewModel.NewUserNoPasswordMatchAction -= NewUserNoPasswordMatch;
-            _usersViewModel.NewUserMissingRoleAction -= NewUserMissingRole;
-            _usersViewModel.NewUserFailedAction -= NewUserFailed;
-            _usersViewModel.EditUserNoPasswordMatchAction -= EditUserNoPasswordMatch;
+            _usersViewModel.NewUserMissingUsernameAction -= () => {
+                NewUserMissingUsername();
+            };
+            _usersViewModel.NewUserMissingPasswordAction -= () => {
+                NewUserMissingPassword();
+            };
+            _usersViewModel.NewUserNoPasswordMatchAction -= () => {
+                NewUserNoPasswordMatch();
+            };
+            _usersViewModel.NewUserMissingRoleAction -= () => {
+                NewUserMissingRole();
+            };
+            _usersViewModel.NewUserFailedAction -= (s) => {
+                NewUserFailed(s);
+            };
+            _usersViewModel.EditUserNoPasswordMatchAction -= () => {
+                EditUserNoPasswordMatch();
+            };
 
             _usersViewModel = null;
             _switchUserPage = null;

@@ -144,7 +144,7 @@ namespace AllaVan.ViewModels
         }
 
         /// <summary>
-        /// Sends the recorded print errors that have not reached the server yet.
+        /// Sends the print-error reasons, with this session's edits, to the server.
         /// </summary>
         public async Task UploadPrintErrorsAsync()
         {
@@ -152,27 +152,12 @@ namespace AllaVan.ViewModels
             {
                 if (!AlriRiaUtilities.CheckInternetAvailable())
                     return;
-                foreach (var printError in await App.Database.GetPrintErrorsToUploadAsync())
-                {
-                    bool uploaded = await ApiHandler.UploadPrintErrorRecord(new PrintErrorAPIModel
-                    {
-                        BranchId = SettingsViewModel.BranchIdentifier,
-                        SecretKey = SettingsViewModel.ApiToken,
-                        MacAddress = DependencyService.Get<IDisplayInfo>()?.GetMACAddress(),
-                        Code = await App.Database.GetPrintErrorCode(printError.PrintErrorMessageId),
-                        Description = await App.Database.GetPrintErrorDescription(printError.PrintErrorMessageId),
-                        PrintId = printError.PrintId.ToString()
-                    });
-                    if (uploaded)
-                    {
-                        printError.DateUploaded = DateTime.UtcNow;
-                        await App.Database.UpdatePrintErrorAsync(printError);
-                    }
-                }
+                foreach (var message in await App.Database.GetAllPrintErrorMessagesAsync(false))
+                    await ApiHandler.UploadPrintErrorMessage(message, SettingsViewModel.BranchIdentifier, SettingsViewModel.ApiToken);
             }
             catch (Exception ex)
             {
-                new NLogHelper().Error("Error uploading print errors.", ex);
+                new NLogHelper().Error("Error uploading print error reasons.", ex);
             }
         }
 
