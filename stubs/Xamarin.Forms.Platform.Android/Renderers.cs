@@ -6,17 +6,7 @@ using Android.Widget;
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
-    {
-        public ElementChangedEventArgs(TElement oldElement, TElement newElement)
-        {
-            OldElement = oldElement;
-            NewElement = newElement;
-        }
-
-        public TElement OldElement { get; }
-        public TElement NewElement { get; }
-    }
+    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element { }
 
     public abstract class VisualElementRenderer<TElement> where TElement : VisualElement
     {

@@ -270,7 +270,6 @@ namespace AllaVan.Pages
 			if (Classes.AlriRiaUtilities.CheckInternetAvailable())
 			{
 				var onlineArtworks = await Classes.ApiHandler.GetOnlineArtworkList(_settingsViewModel.BranchIdentifier, _settingsViewModel.ApiToken);
-				if (onlineArtworks is null) return;
 				var deviceArtworks = await App.Database.GetLocalArtworkListAsync();
 				// A local artwork whose Id is absent online loses both its record and its file.
 				// The file is stored with .jpg in place of .bmp, so "a.bmp" is deleted as "a.jpg".

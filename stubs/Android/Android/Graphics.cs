@@ -52,7 +52,6 @@ namespace Android.Graphics
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color DarkBlue => new Color(unchecked((int)0xFF00008B));
-        public static Color Yellow => new Color(unchecked((int)0xFFFFFF00));
 
         public static Color ParseColor(string colorString)
         {

@@ -128,11 +128,6 @@ namespace Android.Runtime
     }
 }
 
-namespace Android.Bluetooth { internal static class NamespacePlaceholder_AndroidBluetooth { } }
-namespace Android.Content.PM { internal static class NamespacePlaceholder_AndroidContentPM { } }
 namespace Android.Database { internal static class NamespacePlaceholder_AndroidDatabase { } }
 namespace Android.Graphics.Fonts { internal static class NamespacePlaceholder_AndroidGraphicsFonts { } }
 namespace Android.Graphics.Pdf { internal static class NamespacePlaceholder_AndroidGraphicsPdf { } }
-namespace Android.Text { internal static class NamespacePlaceholder_AndroidText { } }
-namespace Android.Util { internal static class NamespacePlaceholder_AndroidUtil { } }
-namespace Android.Views { internal static class NamespacePlaceholder_AndroidViews { } }
