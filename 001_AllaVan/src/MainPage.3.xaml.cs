@@ -248,12 +248,7 @@ namespace AllaVan
             await DrawPreview();
         }
 
-        private async Task SaveSettingAsync(string name, string value)
-        {
-            Setting setting = await App.Database.GetSetting(name) ?? new Setting { Id = 0, Name = name };
-            setting.Value = value;
-            await App.Database.SaveSetting(setting);
-        }
+        private Task SaveSettingAsync(string name, string value) => SettingsViewModel.SaveSettingAsync(new Setting { Name = name, Value = value });
 
         /// <summary>
         /// Draws the registration in its element's box: the characters are FontSize high, narrowed
