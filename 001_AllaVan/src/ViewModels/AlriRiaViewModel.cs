@@ -655,16 +655,32 @@ namespace AllaVan.ViewModels
 
         private async void SaveLocalUser()
         {
-            if (string.IsNullOrWhiteSpace(NewUserUsername)) NewUserDetailsIncorrectAction(AppResources.SupplyUsernameOfNewUser);
-            else if (string.IsNullOrWhiteSpace(NewUserPassword)) NewUserDetailsIncorrectAction(AppResources.SupplyAndConfirmPasswordForUserText);
-            else if (!NewUserPassword.Equals(NewUserPasswordConfirmed, StringComparison.Ordinal)) NewUserDetailsIncorrectAction(AppResources.PasswordsDoNotMatchText);
+            User newUser = await AddLocalUserAsync(NewUserUsername, NewUserPassword, NewUserPasswordConfirmed, NewUserDetailsIncorrectAction);
+
+            if (newUser != null)
+            {
+                await ApiHandler.UploadLocalUser(newUser, SettingsViewModel.BranchIdentifier, SettingsViewModel.ApiToken);
+
+                CreateLocalUser = false;
+                NewUserCreatedAction?.Invoke(newUser);
+            }
+        }
+
+        /// <summary>
+        /// Checks a new local user's details, reporting what is wrong, and stores the user; null when refused or not stored.
+        /// </summary>
+        public static async Task<User> AddLocalUserAsync(string newUserUsername, string newUserPassword, string newUserPasswordConfirmed, Action<string> newUserDetailsIncorrectAction)
+        {
+            if (string.IsNullOrWhiteSpace(newUserUsername)) newUserDetailsIncorrectAction(AppResources.SupplyUsernameOfNewUser);
+            else if (string.IsNullOrWhiteSpace(newUserPassword)) newUserDetailsIncorrectAction(AppResources.SupplyAndConfirmPasswordForUserText);
+            else if (!newUserPassword.Equals(newUserPasswordConfirmed, StringComparison.Ordinal)) newUserDetailsIncorrectAction(AppResources.PasswordsDoNotMatchText);
             else
             {
                 User newUser = new User
                 {
                     Id = Guid.NewGuid(),
-                    Username = NewUserUsername,
-                    Password = NewUserPassword,
+                    Username = newUserUsername,
+                    Password = newUserPassword,
                     Created = DateTime.UtcNow,
                     LastEdited = DateTime.UtcNow,
                     Active = true,
@@ -673,13 +689,9 @@ namespace AllaVan.ViewModels
                 };
 
                 if (await App.Database.AddNewUserAsync(newUser))
-                {
-                    await ApiHandler.UploadLocalUser(newUser, SettingsViewModel.BranchIdentifier, SettingsViewModel.ApiToken);
-
-                    CreateLocalUser = false;
-                    NewUserCreatedAction?.Invoke(newUser);
-                }
+                    return newUser;
             }
+            return null;
         }
     }
 }

@@ -1,7 +1,6 @@
 using AllaVan.Classes;
 using AllaVan.Helpers;
 using AllaVan.Models;
-using AllaVan.Resources;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -29,31 +28,14 @@ namespace AllaVan.ViewModels
         {
             try
             {
-                if (string.IsNullOrWhiteSpace(NewUserUsername)) NewUserDetailsIncorrectAction(AppResources.SupplyUsernameOfNewUser);
-                else if (string.IsNullOrWhiteSpace(NewUserPassword)) NewUserDetailsIncorrectAction(AppResources.SupplyAndConfirmPasswordForUserText);
-                else if (!NewUserPassword.Equals(NewUserPasswordConfirmed, StringComparison.Ordinal)) NewUserDetailsIncorrectAction(AppResources.PasswordsDoNotMatchText);
-                else
+                User newUser = await AlriRiaViewModel.AddLocalUserAsync(NewUserUsername?.Trim(), NewUserPassword, NewUserPasswordConfirmed, NewUserDetailsIncorrectAction);
+                if (newUser != null)
                 {
-                    User newUser = new User
+                    if (AlriRiaUtilities.CheckInternetAvailable())
                     {
-                        Id = Guid.NewGuid(),
-                        Username = NewUserUsername.Trim(),
-                        Password = NewUserPassword,
-                        Created = DateTime.UtcNow,
-                        LastEdited = DateTime.UtcNow,
-                        Active = true,
-                        RoleId = 3,
-                        Hidden = false
-                    };
-
-                    if (await App.Database.AddNewUserAsync(newUser))
-                    {
-                        if (AlriRiaUtilities.CheckInternetAvailable())
-                        {
-                            await ApiHandler.UploadLocalUser(newUser, SettingsViewModel.BranchIdentifier, SettingsViewModel.ApiToken);
-                        }
-                        NewUserCreatedAction();
+                        await ApiHandler.UploadLocalUser(newUser, SettingsViewModel.BranchIdentifier, SettingsViewModel.ApiToken);
                     }
+                    NewUserCreatedAction();
                 }
             }
             catch (Exception ex)
