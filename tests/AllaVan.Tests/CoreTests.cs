@@ -32,6 +32,11 @@ namespace AllaVan.Tests
             Assert.True(await database.AddNewUserAsync(NewUser("anna", true)));
             Assert.False(await database.AddNewUserAsync(NewUser("ANNA")));
             Assert.Equal(new[] { "anna" }, (await database.GetAllUsers()).Select(x => x.Username));
+            User inactive = NewUser("bob");
+            inactive.Active = false;
+            Assert.True(await database.AddNewUserAsync(inactive));
+            Assert.Equal(new[] { "anna", "bob" }, (await database.GetAllUsers()).Select(x => x.Username));
+            Assert.Equal(new[] { "anna" }, (await database.GetLocalUsersAsync()).Select(x => x.Username));
             Assert.Equal("anna", (await database.GetDefaultUserAsync()).Username);
             Assert.True((await database.GetBridalixUser()).Hidden);
             Assert.Equal(3, (await database.GetUserRoles()).Count);
@@ -76,8 +81,7 @@ namespace AllaVan.Tests
                 Id = 77, OrderReference = "WO-1", CustomerName = "Jo",
                 Plates = new List<WebOrderPlatesModel> { new WebOrderPlatesModel { Registration = "AB12CDE", WhichPlate = "Front" }, new WebOrderPlatesModel { Registration = "AB12CDE", WhichPlate = "Rear" } }
             };
-            await database.AddWebOrdersAsync(NewOrder());
-            await database.AddWebOrdersAsync(NewOrder());
+            await Task.WhenAll(database.AddWebOrdersAsync(NewOrder()), database.AddWebOrdersAsync(NewOrder()));
 
             var order = Assert.Single(await database.GetWebOrdersSummary(false));
             Assert.Equal("WO-1", order.OrderReference);

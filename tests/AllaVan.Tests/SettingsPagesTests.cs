@@ -156,6 +156,38 @@ namespace AllaVan.Tests
         }
 
         [Fact]
+        public void UserDeactivatedOnUsersPageStaysListedAndEachChangeIsUploadedOnClose()
+        {
+            var user = new User { Id = Guid.NewGuid(), Username = Unique("gone"), Password = "pw", Active = true, RoleId = 1 };
+            Ui(async () => await App.Database.AddNewUserAsync(user));
+            var menu = OpenMenu(3);
+            string UploadedActive() => System.Text.Json.Nodes.JsonNode.Parse(File.ReadAllText(Path.Combine(_dataFolder, Branch, "users.json"))).AsArray()
+                .Single(x => (string)x["localUserID"] == user.Id.ToString())["active"].ToString();
+
+            var users = (UsersPage)OpenTile(menu, "User");
+            var usersViewModel = (UsersViewModel)users.BindingContext;
+            Ui(() =>
+            {
+                usersViewModel.SelectedUser = usersViewModel.Users.Single(x => x.Id == user.Id);
+                usersViewModel.DeleteUserCommand.Execute(null);
+            });
+            Assert.False(usersViewModel.Users.Single(x => x.Id == user.Id).Active);
+            Tap(users.FindByName<ImageButton>("BackImageButton"));
+            Assert.Equal("false", UploadedActive());
+
+            users = (UsersPage)OpenTile(menu, "User");
+            usersViewModel = (UsersViewModel)users.BindingContext;
+            Ui(() =>
+            {
+                usersViewModel.SelectedUser = usersViewModel.Users.Single(x => x.Id == user.Id);
+                usersViewModel.SelectedUserActive = true;
+                usersViewModel.EditUserCommand.Execute(null);
+            });
+            Tap(users.FindByName<ImageButton>("BackImageButton"));
+            Assert.Equal("true", UploadedActive());
+        }
+
+        [Fact]
         public void ChangePasswordRefusesAWrongOldPassword()
         {
             var user = new User { Id = Guid.NewGuid(), Username = Unique("pw"), Password = "old", Active = true, RoleId = 1 };

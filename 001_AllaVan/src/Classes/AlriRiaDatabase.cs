@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace AllaVan.Classes
@@ -20,6 +21,11 @@ namespace AllaVan.Classes
         private static readonly TimeSpan OfflineLicencePeriod = TimeSpan.FromDays(30);
 
         private readonly SQLiteAsyncConnection _database;
+
+        /// <summary>
+        /// Keeps the look-up-then-write methods (SaveSetting, AddWebOrdersAsync) from interleaving.
+        /// </summary>
+        private readonly SemaphoreSlim _writeLock = new SemaphoreSlim(1, 1);
 
         public AlriRiaDatabase(string dbPath)
         {
@@ -52,7 +58,10 @@ namespace AllaVan.Classes
         /// </summary>
         public Task<List<User>> GetLocalUsersAsync() => _database.Table<User>().Where(x => x.Active && !x.Hidden).OrderBy(x => x.Username).ToListAsync();
 
-        public async Task<ObservableCollection<User>> GetAllUsers() => new ObservableCollection<User>(await GetLocalUsersAsync());
+        /// <summary>
+        /// Every user, inactive ones included, but the built-in user.
+        /// </summary>
+        public async Task<ObservableCollection<User>> GetAllUsers() => new ObservableCollection<User>(await _database.Table<User>().Where(x => !x.Hidden).OrderBy(x => x.Username).ToListAsync());
 
         public Task<User> GetDefaultUserAsync() => _database.Table<User>().FirstOrDefaultAsync(x => x.Active && !x.Hidden && x.DefaultUser);
 
@@ -80,12 +89,17 @@ namespace AllaVan.Classes
         /// </summary>
         public async Task SaveSetting(Setting setting)
         {
-            if (setting.Id == 0)
-                setting.Id = (await GetSetting(setting.Name))?.Id ?? 0;
-            if (setting.Id == 0)
-                await _database.InsertAsync(setting);
-            else
-                await _database.UpdateAsync(setting);
+            await _writeLock.WaitAsync();
+            try
+            {
+                if (setting.Id == 0)
+                    setting.Id = (await GetSetting(setting.Name))?.Id ?? 0;
+                if (setting.Id == 0)
+                    await _database.InsertAsync(setting);
+                else
+                    await _database.UpdateAsync(setting);
+            }
+            finally { _writeLock.Release(); }
         }
 
         #endregion
@@ -185,16 +199,21 @@ namespace AllaVan.Classes
         /// </summary>
         public async Task AddWebOrdersAsync(WebOrdersModel order)
         {
-            if (await _database.Table<WebOrdersModel>().CountAsync(x => x.OrderReference == order.OrderReference) > 0)
-                return;
-            order.Id = 0;
-            await _database.InsertAsync(order);
-            foreach (WebOrderPlatesModel plate in order.Plates ?? new List<WebOrderPlatesModel>())
+            await _writeLock.WaitAsync();
+            try
             {
-                plate.Id = 0;
-                plate.WebOrdersId = order.Id;
-                await _database.InsertAsync(plate);
+                if (await _database.Table<WebOrdersModel>().CountAsync(x => x.OrderReference == order.OrderReference) > 0)
+                    return;
+                order.Id = 0;
+                await _database.InsertAsync(order);
+                foreach (WebOrderPlatesModel plate in order.Plates ?? new List<WebOrderPlatesModel>())
+                {
+                    plate.Id = 0;
+                    plate.WebOrdersId = order.Id;
+                    await _database.InsertAsync(plate);
+                }
             }
+            finally { _writeLock.Release(); }
         }
 
         public Task<int> GetOutstandingWebOrders() => _database.Table<WebOrdersModel>().CountAsync(x => x.Completed == null && x.Cancelled == null);
