@@ -67,6 +67,7 @@ namespace AllaVan
             _alriRiaViewModel.CompleteWebOrderAction += () => Device.BeginInvokeOnMainThread(async () => await Navigation.PushModalAsync(new CompleteWebOrderPage(_alriRiaViewModel), true));
             _alriRiaViewModel.NewUserDetailsIncorrectAction += async (message) => await DisplayAlert(AppResources.NewUserText, message, AppResources.OkText);
             _alriRiaViewModel.NewUserCreatedAction += (newUser) => _alriRiaViewModel.LoggedInUser = newUser;
+            _alriRiaViewModel.AutoLogoutAction += () => Device.BeginInvokeOnMainThread(async () => await AutoLogout());
             BindingContext = _alriRiaViewModel;
 
             string logoPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "logo", "logo.png");
@@ -197,6 +198,24 @@ namespace AllaVan
             await _alriRiaViewModel.RefreshPrintErrorMessages();
             await recordPrintErrorPage.SetClosePageAction();
             await Navigation.PushModalAsync(recordPrintErrorPage, true);
+        }
+
+        /// <summary>
+        /// Closes the page this hub opened and returns to the login, which tells why; the idle timer stops with this hub.
+        /// </summary>
+        private async Task AutoLogout()
+        {
+            _alriRiaViewModel.AutoLogoutTimer?.Dispose();
+            _alriRiaViewModel.AutoLogoutTimer = null;
+            switch (_modalPage)
+            {
+                case SettingsMenuPage page: await page.AutoClosePage(); break;
+                case SelectTemplatePage page: await page.AutoClosePage(); break;
+                case SelectFlagPage page: await page.AutoClosePage(); break;
+                case SelectArtworkPage page: await page.AutoClosePage(); break;
+            }
+            // Queued behind the pages' own closing.
+            Device.BeginInvokeOnMainThread(() => Application.Current.MainPage = new NavigationPage(new LoginPage(true)));
         }
 
         private async Task ShowModalAsync(Page page)

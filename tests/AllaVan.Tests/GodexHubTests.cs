@@ -54,14 +54,14 @@ namespace AllaVan.Tests
 
         private async Task StartHubAsync()
         {
-            var settings = new SettingsViewModel(App.Database) { BranchIdentifier = Branch, GodexSelected = true, EnableWebOrders = true };
+            var settings = new SettingsViewModel(App.Database) { BranchIdentifier = Branch, GodexSelected = true };
             settings.ApiToken = (await ApiHandler.GetApiTokenAsync(Branch, "240517")).Token;
             await ApiHandler.InitialiseTemplates(Branch, settings.ApiToken);
             await ApiHandler.InitialiseArtworks(Branch, settings.ApiToken);
             foreach (var order in await ApiHandler.GetWebOrdersAsync(Branch, settings.ApiToken)) await App.Database.AddWebOrdersAsync(order);
             await App.Database.SaveSetting(new Setting { Name = "LASTTEMPLATE", Value = "standard.npt" });
             await App.Database.SaveSetting(new Setting { Name = "LASTPLATEID", Value = "1" });
-            var user = new User { Id = Guid.NewGuid(), Username = _reference, Password = "pw", Active = true, RoleId = 1 };
+            var user = new User { Id = Guid.NewGuid(), Username = _reference, Password = "pw", Active = true, RoleId = 3 };
             await App.Database.AddNewUserAsync(user);
 
             MainLoop.Instance.Run(() => AndroidHost.Launch(new MainActivity()));
@@ -75,6 +75,15 @@ namespace AllaVan.Tests
         {
             var lines = _screen.Split('\n').SkipWhile(x => below != null && !x.Contains(below));
             _screen = _console.Execute($"{verb} {lines.First(x => x.Contains(element)).Trim().Split(' ')[0]} {text}");
+        }
+
+        private void EnableWebOrdersInPrinterSettings()
+        {
+            Do("tap", "ic_settings");
+            Do("tap", "button:", below: "Printer");
+            Do("check", "checkbox:", below: AppResources.EnableWebOrdersText);
+            Do("back", "");
+            Do("tap", "ic_arrow_back");
         }
 
         private int DarkPixelsOfThePreview()
@@ -109,6 +118,7 @@ namespace AllaVan.Tests
         public async Task SelectingAWebOrderPlateLoadsItsRegistrationAndTemplate()
         {
             await StartHubAsync();
+            EnableWebOrdersInPrinterSettings();
             Do("tap", "Web Orders");
             Do("tap", "button: Print", below: $"[{_reference}-2]");
             Assert.Equal($"{_reference}-2", _hub.SelectedWebOrder.OrderReference);
@@ -120,6 +130,7 @@ namespace AllaVan.Tests
         public async Task PrintingTheLastPlateOfAWebOrderLetsItBeCompletedHereAndOnTheApi()
         {
             await StartHubAsync();
+            EnableWebOrdersInPrinterSettings();
             Do("tap", "Web Orders");
             Do("tap", "button: Print", below: $"[{_reference}-2]");
             Do("tap", "button: ic_print");
@@ -128,6 +139,22 @@ namespace AllaVan.Tests
             Assert.Contains(await App.Database.GetWebOrdersSummary(true), x => x.OrderReference == $"{_reference}-2");
             var order = JsonNode.Parse(File.ReadAllText(WebOrdersFile)).AsArray().First(x => (string)x["OrderReference"] == $"{_reference}-2");
             Assert.Equal("Completed", (string)order["Status"]);
+        }
+    
+
+        [Fact]
+        public async Task AutoLogoutReturnsToTheLoginWithItsNotice()
+        {
+            await StartHubAsync();
+            var prompts = new System.Collections.Generic.List<string>();
+            AndroidHost.Ask = prompt => { prompts.Add(prompt); return "yes"; };
+            _hub.SettingsViewModel.AutoLogout = true;
+            Do("tap", "ic_settings");
+            MainLoop.Instance.Run(() => typeof(AlriRiaViewModel).GetMethod("AutoLogout", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(_hub, new object[] { null }));
+            _screen = _console.Render();
+            Assert.IsType<AllaVan.Pages.LoginPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
+            Assert.Empty(Application.Current.MainPage.Navigation.ModalStack);
+            Assert.Contains(prompts, x => x.Contains(AppResources.AutoLogoutReasonText));
         }
     }
 }
