@@ -64,7 +64,7 @@ namespace AlriRiaApi
             {
                 string folder = QueryFolder(request);
                 if (folder == null) return Results.Unauthorized();
-                if (kind == "templates") return Results.Json(Directory.GetFiles(Path.Combine(folder, "templates"), "*.npt").Select(Path.GetFileName));
+                if (kind == "templates") return Results.Json(new[] { "*.npt", "*.npc" }.SelectMany(x => Directory.GetFiles(Path.Combine(folder, "templates"), x)).Select(Path.GetFileName));
                 JsonNode data;
                 lock (_storeLock) data = Read(folder, kind);
                 if (data == null) return Results.NotFound();

@@ -42,7 +42,8 @@ namespace AllaVan.Tests
         [Fact]
         public async Task FirstRunDownloadsFillTheDatabaseAndFolders()
         {
-            Assert.Equal(2, await ApiHandler.InitialiseTemplates(Branch, _token));
+            Assert.Equal(4, await ApiHandler.InitialiseTemplates(Branch, _token));
+            Assert.True(File.Exists(Path.Combine(LocalFolder("templates"), "square.npc")));
             var plate = XDocument.Load(Path.Combine(LocalFolder("templates"), "standard.npt")).Root.Element("Plates").Elements("Plate").First();
             var template = (NumberPlateTemplate)new XmlSerializer(typeof(NumberPlateTemplate)).Deserialize(plate.CreateReader());
             Assert.Equal(520, template.Width);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Xml.Linq;
 using AllaVan.Classes;
 using AllaVan.Droid;
 using AllaVan.Models;
@@ -37,7 +36,6 @@ namespace AllaVan.Tests
         private ConsoleScreen _console;
         private string _screen;
         private PrintByCommandsViewModel _hub;
-        private string _templateFile;
 
         public ScionHubTests()
         {
@@ -52,22 +50,25 @@ namespace AllaVan.Tests
         {
             AndroidHost.Ask = _ask;
             _server.StopAsync().Wait();
-            if (_templateFile != null) File.Delete(_templateFile);
         }
 
         private string PrinterOut => Environment.GetEnvironmentVariable("ALLAVAN_PRINTER_OUT");
 
         private string ApiFile(string kind) => Path.Combine(_dataFolder, Branch, kind + ".json");
 
-        private async Task StartHubAsync(string templateId = null)
+        /// <summary>
+        /// On the shipped standard command template, with the border ticked.
+        /// </summary>
+        private async Task StartHubAsync(bool initialSetup = false)
         {
             _settings = new SettingsViewModel(App.Database) { BranchIdentifier = Branch, CheckDuplicatePrints = true, RecordPrintErrors = true, PrintErrorThreshold = 2 };
             _settings.ApiToken = (await ApiHandler.GetApiTokenAsync(Branch, "240517")).Token;
-            _settings.LastNpcTemplateId.Value = templateId;
+            _settings.LastNpcTemplateId.Value = "00000000-0000-0000-0000-000000000001";
+            _settings.BorderSelected.Value = "True";
             var user = new User { Id = Guid.NewGuid(), Username = "scion", Password = "pw", Active = true, RoleId = 3 };
 
             MainLoop.Instance.Run(() => AndroidHost.Launch(new MainActivity()));
-            MainLoop.Instance.Run(() => Application.Current.MainPage = new NavigationPage(new PrintByCommandsPage(_settings, user)));
+            MainLoop.Instance.Run(() => Application.Current.MainPage = new NavigationPage(new PrintByCommandsPage(_settings, user, initialSetup)));
             _hub = (PrintByCommandsViewModel)((NavigationPage)Application.Current.MainPage).CurrentPage.BindingContext;
             _console = new ConsoleScreen();
             _screen = _console.Render();
@@ -148,22 +149,11 @@ namespace AllaVan.Tests
         }
 
         [Fact]
-        public async Task APickedFlagIsDrawnOnAPlateWithAFlag()
+        public async Task BorderAndFlagStayAsTickedAndAPickedFlagIsDrawn()
         {
-            // A local copy of the standard template that also has a plate with a flag.
-            var template = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Assets", "templates", "standard.npc"));
-            var id = Guid.NewGuid().ToString();
-            template.Root.Element("id").Value = id;
-            var flagPlate = new XElement(template.Root.Element("tspl").Element("plate"));
-            flagPlate.Element("flag").Value = "true";
-            flagPlate.Add(new XElement("flagtopmm", 6), new XElement("flagleftmm", 6), new XElement("flagwidthmm", 40), new XElement("flagheightmm", 99));
-            template.Root.Element("tspl").Add(flagPlate);
-            _templateFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "templates", id + ".npc");
-            Directory.CreateDirectory(Path.GetDirectoryName(_templateFile));
-            template.Save(_templateFile);
-
-            await StartHubAsync(id);
+            await StartHubAsync();
             Do("check", "checkbox:", skip: 1);
+            Assert.True(_hub.Border);
             Assert.True(_hub.Flag);
             var withDefaultFlag = PreviewPixels();
             Do("tap", $"button: {AppResources.SelectFlagText}");
@@ -171,6 +161,47 @@ namespace AllaVan.Tests
             Do("tap", "imagebutton: ic_arrow_back.png");
             Assert.Equal("cym.png", _hub.SelectedFlag);
             Assert.NotEqual(withDefaultFlag, PreviewPixels());
+            Assert.True(_hub.Border);
+        }
+
+        [Fact]
+        public async Task FirstSetupBringsDownTheSquareCommandTemplateWhichPrintsOnTwoLines()
+        {
+            AndroidHost.Ask = prompt => { _asked.Add(prompt); return prompt.StartsWith("[Picker]") ? prompt.Split('\n').First(x => x.Contains("Square")).Trim().Split(' ')[0] : "yes"; };
+            await StartHubAsync(initialSetup: true);
+            Do("tap", $"button: {AppResources.SelectTemplateText}");
+            Assert.Equal("Square", _hub.SelectedTemplate.DisplayName);
+            Assert.Contains(_asked, x => x.StartsWith("[Picker]") && x.Contains("Standard"));
+
+            Do("type", AppResources.EnterRegistrationPlaceHolder, "AB12 " + _registration);
+            PrintWithAJobNumber();
+            Assert.Contains($"TEXT 1116,120,\"0\",0,79,79,2,\"AB12\"\r\nTEXT 1116,840,\"0\",0,79,79,2,\"{_registration}\"\r\n", File.ReadAllText(PrinterOut));
+        }
+
+        [Fact]
+        public async Task ANewRegistrationsRecordStartsBlankAndIsSignedByTheSwitchedToUser()
+        {
+            await StartHubAsync();
+            var other = new User { Id = Guid.NewGuid(), Username = _registration.ToLower(), Password = "pw2", Active = true, RoleId = 1 };
+            await App.Database.AddNewUserAsync(other);
+            Do("type", AppResources.EnterRegistrationPlaceHolder, _registration);
+            PrintWithAJobNumber();
+
+            Do("tap", "imagebutton: ic_settings");
+            _screen = _console.Execute("tap " + _screen.Split('\n').SkipWhile(x => !x.Contains($"label: {AppResources.SwitchUserText}")).First(x => x.Contains("button:")).Trim().Split(' ')[0]);
+            Do("type", $"entry \"{AppResources.UsernameText}\"", other.Username);
+            Do("type", $"entry \"{AppResources.PasswordText}\"", "pw2");
+            Do("tap", "button: Login");
+            Do("tap", "imagebutton: ic_arrow_back");
+
+            Do("type", AppResources.EnterRegistrationPlaceHolder, _registration + "X");
+            Do("tap", "imagebutton: ic_print_main");
+            Assert.Null(_hub.PrintRecordViewModel.JobNumber);
+            Do("select", "tabs:", "3");
+            Do("type", "entry \"Job Number\"", "J200");
+            Do("tap", $"button: {AppResources.SaveText}");
+            var record = System.Text.Json.Nodes.JsonNode.Parse(File.ReadAllText(ApiFile("printrecords"))).AsArray().Last(x => (string)x["Registration"] == _registration + "X");
+            Assert.Equal(other.Username, (string)record["StaffName"]);
         }
 
         [Fact]

@@ -227,7 +227,8 @@ namespace AllaVan.Classes
             Download("help videos", "helpvideos", branchIdentifier, apiToken, new List<HelpVideo>());
 
         /// <summary>
-        /// Downloads every .npt template into LocalApplicationData/templates; gives how many.
+        /// Downloads every template the branch has, .npt (Godex hub) and .npc (Scion hub's command templates),
+        /// into LocalApplicationData/templates; gives how many.
         /// </summary>
         public static Task<int> InitialiseTemplates(string branchIdentifier, string apiToken) =>
             Try("Error downloading templates.", async () =>

@@ -96,6 +96,8 @@ namespace AllaVan.Pages
             // A weak registration, so the messenger does not keep this page alive; toasts sent
             // from anywhere show on this page.
             WeakReferenceMessenger.Default.Register<PrintByCommandsPage, ShowToastMessage>(this, (r, m) => r.ShowToastMessage(m.Value));
+            // Switch User: the print records and the Godex hub take the new user.
+            WeakReferenceMessenger.Default.Register<PrintByCommandsPage, LoggedInUserChangedMessage>(this, (r, m) => { r._user = m.Value; r._printByCommandsViewModel.Username = m.Value?.Username; });
         }
 
         protected override bool OnBackButtonPressed()

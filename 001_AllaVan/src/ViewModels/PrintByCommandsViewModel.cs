@@ -243,6 +243,9 @@ namespace AllaVan.ViewModels
                 if (!update)
                 {
                     await PrintRecordViewModel.LoadPickerLists();
+                    // A new registration's record starts blank; a web order then fills in its own details.
+                    PrintRecordViewModel.CustomerName = PrintRecordViewModel.CustomerAddress = PrintRecordViewModel.PersonalProofData = PrintRecordViewModel.ProofEntitlementData = null;
+                    PrintRecordViewModel.ReferenceNumber = PrintRecordViewModel.JobNumber = PrintRecordViewModel.InsuranceCompany = PrintRecordViewModel.PolicyNumber = null;
                     PrintRecordViewModel.RecordToUpdate = null;
                     if (SelectedPersonalisation != null) await PrintRecordViewModel.GetCustomerFromPersonalisation(SelectedPersonalisation);
                 }
