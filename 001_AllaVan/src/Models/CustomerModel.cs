@@ -49,7 +49,7 @@ namespace AllaVan.Models
 			// Strips every ".jpg" (case-sensitive) and every "BranchId_" (any case), e.g.
 			// "B1_Logo.jpg" with BranchId "B1" gives "Logo". If BranchId is null, the pattern is
 			// just "_", so all underscores go.
-			return this.Artwork.Replace(".jpg", "").Replace(BranchId + "_", "", StringComparison.OrdinalIgnoreCase) ?? "";
+			return this.Artwork?.Replace(".jpg", "").Replace(BranchId + "_", "", StringComparison.OrdinalIgnoreCase) ?? "";
 		}
 	}
 
