@@ -36,14 +36,16 @@ public partial class ChangePasswordPage : ContentPage
 
     private async void ClosePage()
     {
+        if (_changePasswordViewModel == null)
+            return;
+
         _changePasswordViewModel.CurrentPasswordMissingAction -= () => CurrentPasswordMissing();
         _changePasswordViewModel.CurrentPasswordIncorrectAction -= () => CurrentPasswordIncorrect();
         _changePasswordViewModel.NewPasswordMissingAction -= () => NewPasswordMissing();
         _changePasswordViewModel.NewPasswordNotMatchedAction -= () => NewPasswordNotMatched();
         _changePasswordViewModel.PasswordSavedAction -= () => PasswordSaved();
         _changePasswordViewModel.PasswordNotSavedAction -= () => PasswordNotSaved();
-        // After this the field is null, so only one of ClosePage or AutoClosePage may run per page
-        // instance; a second call throws NullReferenceException.
+        // After this the field is null, so a later ClosePage or AutoClosePage call returns early.
         _changePasswordViewModel = null;
 
         await Navigation.PopModalAsync();
@@ -55,6 +57,9 @@ public partial class ChangePasswordPage : ContentPage
         // task completes once the work is queued, not when the page has closed.
         await Task.Run(() => Device.BeginInvokeOnMainThread(async () =>
         {
+            if (_changePasswordViewModel == null)
+                return;
+
             _changePasswordViewModel.CurrentPasswordMissingAction -= () => CurrentPasswordMissing();
             _changePasswordViewModel.CurrentPasswordIncorrectAction -= () => CurrentPasswordIncorrect();
             _changePasswordViewModel.NewPasswordMissingAction -= () => NewPasswordMissing();
