@@ -160,7 +160,7 @@ namespace AllaVan.Pages
                     {
                         FontName = p.SelectedItem as string,
                         FontFace = (p.ItemsSource as IList<Font>)[p.SelectedIndex].FontFace,
-                        FontSize = (int)Single.Parse(p.SelectedItem as string)
+                        FontSize = SelectedSize(p == FontPickerPostcode ? PostcodeCharacterSizePicker : NameCharacterSizePicker)
                     });
 
                 // Hides the picker again once a choice is made, so the editing fields show
@@ -178,6 +178,11 @@ namespace AllaVan.Pages
             {
                 p.IsVisible = false;
             }
+        }
+
+        private int SelectedSize(Picker sizePicker)
+        {
+            return sizePicker.SelectedIndex >= 0 ? ArtworkSizes[sizePicker.SelectedIndex] : 0;
         }
 
         /// <summary>
@@ -592,6 +597,7 @@ namespace AllaVan.Pages
             };
             FontPickerName.SetBinding(Picker.ItemsSourceProperty, "ArtworkFonts");
             FontPickerName.SetBinding(Picker.SelectedItemProperty, "CompanyNameFont");
+            FontPickerName.SelectedIndexChanged += NameFont_SelectedIndexChanged;
             rootGrid.Children.Add(FontPickerName);
 
             FontPickerPostcode = new Picker
@@ -604,6 +610,7 @@ namespace AllaVan.Pages
             };
             FontPickerPostcode.SetBinding(Picker.ItemsSourceProperty, "ArtworkFonts");
             FontPickerPostcode.SetBinding(Picker.SelectedItemProperty, "CompanyPostcodeFont");
+            FontPickerPostcode.SelectedIndexChanged += NameFont_SelectedIndexChanged;
             rootGrid.Children.Add(FontPickerPostcode);
 
             NameCharacterSizePicker = new Picker
@@ -616,6 +623,7 @@ namespace AllaVan.Pages
             };
             NameCharacterSizePicker.SetBinding(Picker.ItemsSourceProperty, "ArtworkCharacterSizes");
             NameCharacterSizePicker.SetBinding(Picker.SelectedItemProperty, "CompanyNameCharacterSize");
+            NameCharacterSizePicker.SelectedIndexChanged += NameCharacterSize_SelectedIndexChanged;
             rootGrid.Children.Add(NameCharacterSizePicker);
 
             PostcodeCharacterSizePicker = new Picker
@@ -628,6 +636,7 @@ namespace AllaVan.Pages
             };
             PostcodeCharacterSizePicker.SetBinding(Picker.ItemsSourceProperty, "ArtworkCharacterSizes");
             PostcodeCharacterSizePicker.SetBinding(Picker.SelectedItemProperty, "CompanyPostcodeCharacterSize");
+            PostcodeCharacterSizePicker.SelectedIndexChanged += NameCharacterSize_SelectedIndexChanged;
             rootGrid.Children.Add(PostcodeCharacterSizePicker);
 
             Content = rootGrid;
