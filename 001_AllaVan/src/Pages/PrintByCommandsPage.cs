@@ -154,14 +154,18 @@ namespace AllaVan.Pages
             var refreshHelpVideos = ApiHandler.RefreshHelpVideosAsync(this._settingsViewModel.BranchIdentifier, this._settingsViewModel.ApiToken);
             try
             {
-                // A failure in any download is swallowed. The summary then reads .Result from
-                // every task, and a faulted task throws there, out of this method.
+                // A failure in any download is logged and reported, and the setup ends before the
+                // summary below reads .Result from the tasks.
                 await Task.WhenAll(initialiseTemplates, initialiseArtworks, refreshUsers, refreshCustomers, refreshPrintErrorMessages, refreshPersonalisationsMessage, refreshHelpVideos);
                 // Help videos are stored only when every download succeeded.
                 this._settingsViewModel.HelpVideos = refreshHelpVideos.Result;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                new NLogHelper().Warn("Initial device setup failed", ex);
+                this._printByCommandsViewModel.Initialising = false;
+                await this.DisplayAlert(AppResources.AlriRiaInitialisationText, ex.Message, AppResources.OkText);
+                return;
             }
             this._printByCommandsViewModel.Initialising = false;
             await this.DisplayAlert(AppResources.AlriRiaInitialisationText, $"{AppResources.InitialSetupCompletedText}\r\n\r\n" +
