@@ -102,9 +102,11 @@ namespace AllaVan.Pages
         private void ArtworkSelected(object sender, EventArgs e)
         {
             ArtworkPreview artworkPreview = (ArtworkPreview)sender;
-            // Only the tapped preview is toggled, yet SelectedArtwork is set even when the tap
-            // deselects it.
-            artworkPreview.Selected = !artworkPreview.Selected;
+            // The tapped preview becomes the only selected one, and its name the SelectedArtwork.
+            foreach (var preview in SelectArtworkGrid.Children.OfType<ArtworkPreview>())
+            {
+                preview.Selected = preview == artworkPreview;
+            }
             _selectArtworkViewModel.SelectedArtwork = artworkPreview.ArtworkName;
         }
 
