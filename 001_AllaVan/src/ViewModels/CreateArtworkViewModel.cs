@@ -174,6 +174,7 @@ namespace AllaVan.ViewModels
                     _line2Font = ArtworkFonts?[0];
                 }
             });
+            DrawArtworkPreview();
         }
 
         public void IncrementLine1FontSize()
@@ -198,7 +199,7 @@ namespace AllaVan.ViewModels
 
         public async void DrawArtworkPreview()
         {
-            if (Initialising || Saving)
+            if (Initialising || Saving || Line1Font == null || Line2Font == null)
             {
                 return;
             }
