@@ -245,9 +245,13 @@ namespace AllaVan.ViewModels
         {
             get => _selectedShipToAddresses;
             // The chosen address is flagged Selected, and PlaceOrder finds the delivery address by
-            // that flag. A flag set on an earlier choice is not cleared here.
+            // that flag. A flag set on an earlier choice is cleared here.
             set
             {
+                if (_selectedShipToAddresses != null)
+                {
+                    _selectedShipToAddresses.Selected = false;
+                }
                 SetProperty(ref _selectedShipToAddresses, value);
                 _selectedShipToAddresses.Selected = true;
             }
@@ -885,6 +889,13 @@ namespace AllaVan.ViewModels
             if (!_confirmationEmailAddress?.Trim().IsValidEmailAddress() ?? false)
             {
                 WeakReferenceMessenger.Default.Send(new ShowToastMessage(AppResources.EmailAddressInvalidText));
+                return;
+            }
+
+            // A delivery address must be chosen before anything is sent.
+            if (!(_shipToAddresses?.Any(x => x.Selected) ?? false))
+            {
+                WeakReferenceMessenger.Default.Send(new ShowToastMessage(AppResources.DeliveryAddressMissingText));
                 return;
             }
 
