@@ -245,9 +245,9 @@ namespace AllaVan.ViewModels
                 new PrintRecordPublicOption{ Id = 19, Description = "UK trailer registration certificate" }
             };
 
-            // The field is assigned directly, so no change is raised for the new collection
-            // itself. Each Add below is announced by the ObservableCollection.
-            _customers = new ObservableCollection<Classes.Customer>();
+            // The property is assigned, so a change is raised for the new collection itself.
+            // Each Add below is announced by the ObservableCollection.
+            Customers = new ObservableCollection<Classes.Customer>();
             if (SettingsViewModel.ScionSelected)
             {
                 var personalisations = await App.Database.GetAllPersonalisationsAsync(true);
