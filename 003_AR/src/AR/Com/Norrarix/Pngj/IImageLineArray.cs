@@ -8,7 +8,7 @@ namespace AR.Com.Norrarix.Pngj
     /// binds the getter name rather than the property. GetElem takes and returns a Java int.
     /// </summary>
     [global::Android.Runtime.Register ("ar/com/norrarix/pngj/IImageLineArray", "", "AR.Com.Norrarix.Pngj.IImageLineArrayInvoker")]
-	public interface IImageLineArray : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
+	public partial interface IImageLineArray : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		global::AR.Com.Norrarix.Pngj.FilterType FilterType {
 			[global::Android.Runtime.Register ("getFilterType", "()Lar/com/norrarix/pngj/FilterType;", "GetGetFilterTypeHandler:AR.Com.Norrarix.Pngj.IImageLineArrayInvoker, NormeRen")] get;
