@@ -82,8 +82,12 @@ namespace AllaVan.Pages
         async void BackImageButton_Clicked(object sender, EventArgs e)
         {
             // Changes are uploaded on close, and the page is popped only after the upload
-            // finishes.
+            // finishes. Of two quick taps, only the first to get past its upload closes the page.
+            if (_usersViewModel == null)
+                return;
             await _usersViewModel.UploadUsers();
+            if (_usersViewModel == null)
+                return;
             _usersViewModel.NewUserMissingUsernameAction -= () => {
                 NewUserMissingUsername();
             };
