@@ -61,6 +61,12 @@ namespace AllaVan.Tests
             _screen.Render();
         }
 
+        private void TapTwiceQuickly(IButtonController button)
+        {
+            Ui(() => { button.SendClicked(); button.SendClicked(); });
+            _screen.Render();
+        }
+
         private SettingsMenuPage OpenMenu(User user)
         {
             _app = new Application { MainPage = new ContentPage() };
@@ -185,6 +191,10 @@ namespace AllaVan.Tests
             });
             Tap(users.FindByName<ImageButton>("BackImageButton"));
             Assert.Equal("true", UploadedActive());
+
+            users = (UsersPage)OpenTile(menu, "User");
+            TapTwiceQuickly(users.FindByName<ImageButton>("BackImageButton"));
+            Assert.Same(menu, Top);
         }
 
         [Fact]
@@ -208,6 +218,12 @@ namespace AllaVan.Tests
             List<User> stored = null;
             Ui(async () => stored = await App.Database.GetLocalUsersAsync());
             Assert.Equal("new", stored.Single(x => x.Id == user.Id).Password);
+
+            page = (ChangePasswordPage)OpenTile(menu, "Password");
+            TapTwiceQuickly(page.FindByName<Button>("CancelButton"));
+            Assert.Same(menu, Top);
+            Ui(async () => await menu.AutoClosePage());
+            Assert.Empty(_app.MainPage.Navigation.ModalStack);
         }
 
         [Fact]
