@@ -100,7 +100,7 @@ namespace Android.Content
 
 namespace Android.Content.Res
 {
-    // The APK's assets are the folder 002_AllaVanDroid/Assets.
+    // The APK's assets are the folder AllaVan.Android/Assets.
     public partial class AssetManager : Java.Lang.Object
     {
         internal static readonly AssetManager Instance = new AssetManager();
@@ -114,7 +114,7 @@ namespace Android.Content.Res
             if (Directory.Exists(beside)) return beside;
             for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                var found = Path.Combine(dir.FullName, "002_AllaVanDroid", "Assets");
+                var found = Path.Combine(dir.FullName, "AllaVan.Android", "Assets");
                 if (Directory.Exists(found)) return found;
             }
             return beside;
