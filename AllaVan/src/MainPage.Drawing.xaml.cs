@@ -29,8 +29,8 @@ namespace AllaVan
                 // Redrawing counts as user activity, so the auto-logout countdown restarts on each
                 // preview refresh.
                 _alriRiaViewModel.ResetAutoLogoutTimer();
-                float width = _alriRiaViewModel.NumberPlateTemplate.Width.ConvertMMToPixels(_imageDpi * 1);
-                float height = _alriRiaViewModel.NumberPlateTemplate.Height.ConvertMMToPixels(_imageDpi * 1);
+                float width = _alriRiaViewModel.NumberPlateTemplate.Width.ConvertMMToPixels(_imageDpi);
+                float height = _alriRiaViewModel.NumberPlateTemplate.Height.ConvertMMToPixels(_imageDpi);
 
                 // The bitmap size is rounded up so that a fractional pixel width still fits the
                 // whole plate.
@@ -78,18 +78,16 @@ namespace AllaVan
                                 await DrawRegistration(pcanvas, 0, 0, true);
                                 break;
                             case "IMAGE":
-                                bool exists = AlriRiaUtilities.IsImageBSMark(element.Name);
-                                if (exists == true)
+                                if (AlriRiaUtilities.IsImageBSMark(element.Name))
                                 {
-                                    //Image top position on canvas
-                                    var top = element.Left.ConvertMMToPixels(_imageDpi);
-                                    var left = element.Top.ConvertMMToPixels(_imageDpi);
+                                    var left = element.Left.ConvertMMToPixels(_imageDpi);
+                                    var top = element.Top.ConvertMMToPixels(_imageDpi);
                                     var width1 = element.Width.ConvertMMToPixels(_imageDpi);
                                     var height1 = element.Height.ConvertMMToPixels(_imageDpi);
 
                                     var img = DependencyService.Get<IAssetHelper>().GetBSMarkFromAsset();
 
-                                    pcanvas.DrawImage(img, new SKRect(top, left, top + width1, left + height1));
+                                    pcanvas.DrawImage(img, new SKRect(left, top, left + width1, top + height1));
                                 }
                                 else
                                 {

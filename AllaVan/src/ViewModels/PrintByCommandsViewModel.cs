@@ -423,16 +423,13 @@ namespace AllaVan.ViewModels
                                 case "BSMARK":
                                     if (AlriRiaUtilities.IsImageBSMark(command.Type))
                                     {
-                                        // The X position comes from LeftMM and the Y position from
-                                        // TopMM, whatever the local names say. The same holds for
-                                        // the dash, region, guide and flag blocks.
-                                        float topPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
-                                        float leftPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
+                                        float leftPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
+                                        float topPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
                                         float widthPixels = command.WidthMM.ConvertMMToPixels(_imageDpi);
                                         float heightPixels = command.HeightMM.ConvertMMToPixels(_imageDpi);
 
                                         SKImage image = DependencyService.Get<IAssetHelper>().GetBSMarkFromAsset();
-                                        canvas.DrawImage(image, new SKRect(topPixels, leftPixels, topPixels + widthPixels, leftPixels + heightPixels));
+                                        canvas.DrawImage(image, new SKRect(leftPixels, topPixels, leftPixels + widthPixels, topPixels + heightPixels));
                                     }
                                     break;
 
@@ -447,38 +444,38 @@ namespace AllaVan.ViewModels
 
                                 case "DASH":
                                     {
-                                        float topPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
-                                        float leftPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
+                                        float leftPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
+                                        float topPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
                                         float widthPixels = command.WidthMM.ConvertMMToPixels(_imageDpi);
                                         float heightPixels = command.HeightMM.ConvertMMToPixels(_imageDpi);
 
                                         SKImage image = DependencyService.Get<IAssetHelper>().GetDashImage(_selectedTemplate.Country, command.Colour);
-                                        canvas.DrawImage(image, new SKRect(topPixels, leftPixels, topPixels + widthPixels, leftPixels + heightPixels));
+                                        canvas.DrawImage(image, new SKRect(leftPixels, topPixels, leftPixels + widthPixels, topPixels + heightPixels));
 
                                     }
                                     break;
 
                                 case "REGION":
                                     {
-                                        float topPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
-                                        float leftPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
+                                        float leftPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
+                                        float topPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
                                         float widthPixels = command.WidthMM.ConvertMMToPixels(_imageDpi);
                                         float heightPixels = command.HeightMM.ConvertMMToPixels(_imageDpi);
 
                                         SKImage image = DependencyService.Get<IAssetHelper>().GetDefaultFrenchRegionFlag();
-                                        canvas.DrawImage(image, new SKRect(topPixels, leftPixels, topPixels + widthPixels, leftPixels + heightPixels));
+                                        canvas.DrawImage(image, new SKRect(leftPixels, topPixels, leftPixels + widthPixels, topPixels + heightPixels));
                                     }
                                     break;
 
                                 case "GUIDE":
                                     {
-                                        float topPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
-                                        float leftPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
+                                        float leftPixels = command.LeftMM.ConvertMMToPixels(_imageDpi);
+                                        float topPixels = command.TopMM.ConvertMMToPixels(_imageDpi);
                                         float widthPixels = command.WidthMM.ConvertMMToPixels(_imageDpi);
                                         float heightPixels = command.HeightMM.ConvertMMToPixels(_imageDpi);
 
                                         SKImage image = DependencyService.Get<IAssetHelper>().GetGuideFromAsset(command.Image);
-                                        canvas.DrawImage(image, new SKRect(topPixels, leftPixels, topPixels + widthPixels, leftPixels + heightPixels));
+                                        canvas.DrawImage(image, new SKRect(leftPixels, topPixels, leftPixels + widthPixels, topPixels + heightPixels));
                                     }
                                     break;
                             }
@@ -490,13 +487,13 @@ namespace AllaVan.ViewModels
                         // country.
                         if (Flag)
                         {
-                            float topPixels = _selectedPlate.FlagLeftMM.ConvertMMToPixels(_imageDpi);
-                            float leftPixels = _selectedPlate.FlagTopMM.ConvertMMToPixels(_imageDpi);
+                            float leftPixels = _selectedPlate.FlagLeftMM.ConvertMMToPixels(_imageDpi);
+                            float topPixels = _selectedPlate.FlagTopMM.ConvertMMToPixels(_imageDpi);
                             float widthPixels = _selectedPlate.FlagWidthMM.ConvertMMToPixels(_imageDpi);
                             float heightPixels = _selectedPlate.FlagHeightMM.ConvertMMToPixels(_imageDpi);
 
                             SKImage image = DependencyService.Get<IAssetHelper>().GetFlagFromAsset(SelectedFlag, _selectedTemplate.Country);
-                            canvas.DrawImage(image, new SKRect(topPixels, leftPixels, topPixels + widthPixels, leftPixels + heightPixels));
+                            canvas.DrawImage(image, new SKRect(leftPixels, topPixels, leftPixels + widthPixels, topPixels + heightPixels));
                         }
                     }
                 }
@@ -892,8 +889,8 @@ namespace AllaVan.ViewModels
 
                     // The company name and postcode are centred together as one run. The company
                     // starts half the combined width left of the command's centre.
-                    float leftCompanyBpixel = centerX - ((companyTextWidth + postcodeTextWidth) / 2f);
-                    float rightPostcodePixel = leftCompanyBpixel + companyTextWidth;
+                    float companyLeftPixels = centerX - ((companyTextWidth + postcodeTextWidth) / 2f);
+                    float postcodeLeftPixels = companyLeftPixels + companyTextWidth;
 
                     // On bordered plates a white box covers the border behind the text. It reaches
                     // 3 mm beyond the text on each side. Its bottom sits one font height, the
@@ -901,16 +898,16 @@ namespace AllaVan.ViewModels
                     if (hasBorder)
                     {
                         canvas.DrawRect(new SKRect(centerX - ((companyTextWidth + postcodeTextWidth) / 2) - pixelsPadding,
-                                        ((float)command.GapTopMM).ConvertMMToPixels(_imageDpi),
+                                        command.GapTopMM.ConvertMMToPixels(_imageDpi),
                                         centerX + ((companyTextWidth + postcodeTextWidth) / 2) + pixelsPadding,
-                                        ((float)command.GapBottomMM).ConvertMMToPixels(_imageDpi) + (companyFontPixels >= postcodeFontPixels ? companyFontPixels : postcodeFontPixels)), new SKPaint() { Color = SKColors.White });
+                                        command.GapBottomMM.ConvertMMToPixels(_imageDpi) + (companyFontPixels >= postcodeFontPixels ? companyFontPixels : postcodeFontPixels)), new SKPaint() { Color = SKColors.White });
                     }
 
-                    canvas.DrawText(SelectedPersonalisation.Company, leftCompanyBpixel, bottomPixels, companyPaint);
+                    canvas.DrawText(SelectedPersonalisation.Company, companyLeftPixels, bottomPixels, companyPaint);
 
                     if (!string.IsNullOrWhiteSpace(SelectedPersonalisation.Postcode))
                     {
-                        canvas.DrawText(SelectedPersonalisation.Postcode, rightPostcodePixel, bottomPixels, postcodePaint);
+                        canvas.DrawText(SelectedPersonalisation.Postcode, postcodeLeftPixels, bottomPixels, postcodePaint);
 
                     }
                 }
