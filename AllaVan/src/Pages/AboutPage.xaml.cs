@@ -36,8 +36,7 @@ namespace AllaVan.Pages
 
         private void TapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
-            string Url = ((Label)sender).Text;
-            ((AboutViewModel)BindingContext).ViewVideoCommand.Execute(Url);
+            ((AboutViewModel)BindingContext).ViewVideoCommand.Execute(((Label)sender).Text);
         }
     }
 }

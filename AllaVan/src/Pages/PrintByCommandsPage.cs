@@ -294,8 +294,7 @@ namespace AllaVan.Pages
         }
         private async void SelectFlagButton_Clicked(object sender, EventArgs e)
         {
-            string country = this._printByCommandsViewModel.Country;
-            this._selectFlagViewModel = new SelectFlagViewModel(country);
+            this._selectFlagViewModel = new SelectFlagViewModel(this._printByCommandsViewModel.Country);
             this._selectFlagPage = new SelectFlagPage(this._selectFlagViewModel);
             Application.Current.ModalPopping += HandleModalPopping;
             await this.Navigation.PushModalAsync(this._selectFlagPage, true);

@@ -175,20 +175,19 @@ namespace AllaVan.ViewModels
 			_alriRiaViewModel.CurrentTemplate = selectedWebOrder.Template;
 			// CurrentPlateId is null when no template plate matches or the template file cannot be
 			// read, because GetIdForSelectedPlate swallows errors.
-			var result = await GetIdForSelectedPlate(selectedWebOrder);
-			_alriRiaViewModel.CurrentPlateId = result;
+			_alriRiaViewModel.CurrentPlateId = await GetIdForSelectedPlate(selectedWebOrder);
 			_alriRiaViewModel.SelectedWebOrder = selectedWebOrder;
 			_alriRiaViewModel.SelectedFlag = AlriRiaUtilities.GetFlagForWebOrder(selectedWebOrder.Flag);
 			_alriRiaViewModel.Registration = selectedWebOrder.Registration;
 			//Set Artwork
-			List<string> localOBs = System.IO.Directory.GetFiles(System.IO.Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "artworks"), "*.jpg")?.ToList();
+			List<string> localArtworkFiles = System.IO.Directory.GetFiles(System.IO.Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "artworks"), "*.jpg")?.ToList();
 			// The artwork named "<branch>_rmp.jpg" is matched ignoring case on both sides; if none
 			// exists, SelectedArtwork keeps its earlier value.
 			string rmpArtworkSearch = $"{_alriRiaViewModel.SettingsViewModel.BranchIdentifier.ToLower()}_rmp.jpg";
-			var rpmOB = localOBs.Where(x => System.IO.Path.GetFileName(x.ToLower()).Equals(rmpArtworkSearch)).FirstOrDefault();
-			if (!string.IsNullOrWhiteSpace(rpmOB))
+			var rmpArtworkPath = localArtworkFiles.Where(x => System.IO.Path.GetFileName(x.ToLower()).Equals(rmpArtworkSearch)).FirstOrDefault();
+			if (!string.IsNullOrWhiteSpace(rmpArtworkPath))
 			{
-				_alriRiaViewModel.SelectedArtwork = System.IO.Path.GetFileName(rpmOB);
+				_alriRiaViewModel.SelectedArtwork = System.IO.Path.GetFileName(rmpArtworkPath);
 				
 				// Id 0 marks a new setting row, created the first time this key is saved.
 				var setting = await App.Database.GetSetting("LASTARTWORK");
@@ -232,9 +231,9 @@ namespace AllaVan.ViewModels
 					//Load templates
 					foreach (var plate in plates)
 					{
-						var xr = new XmlSerializer(typeof(NumberPlateTemplate));
-						var np = (NumberPlateTemplate)xr.Deserialize(plate.CreateReader());
-						templates.Add(np);
+						var serializer = new XmlSerializer(typeof(NumberPlateTemplate));
+						var template = (NumberPlateTemplate)serializer.Deserialize(plate.CreateReader());
+						templates.Add(template);
 					}
 					// Size must look like "520x111", which gives width 520 and height 111. A value
 					// with no 'x' throws here and ends in a null ID.

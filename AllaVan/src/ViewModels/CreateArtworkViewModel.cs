@@ -166,8 +166,8 @@ namespace AllaVan.ViewModels
                 if (xDoc != null)
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(ArtworkFonts));
-                    var obj = (ArtworkFonts)serializer.Deserialize(xDoc.CreateReader());
-                    var artworkItems = obj.FontList;
+                    var artworkFontList = (ArtworkFonts)serializer.Deserialize(xDoc.CreateReader());
+                    var artworkItems = artworkFontList.FontList;
                     artworkItems = artworkItems?.OrderBy(x => x.Display).ToList();
                     ArtworkFonts = new ObservableCollection<FontItem>(artworkItems);
                     _line1Font = ArtworkFonts?[0];

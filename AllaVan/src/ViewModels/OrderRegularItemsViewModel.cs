@@ -1038,9 +1038,7 @@ namespace AllaVan.ViewModels
                 order.OrderReference = orderReference;
                 await App.Database.SaveRegularItemsOrderAsync(order, orderItems);
 
-                var orderSummary = string.Format(AppResources.RegularItemOrderSummaryText, orderReference, _confirmationEmailAddress);
-
-                OrderSummary = orderSummary;
+                OrderSummary = string.Format(AppResources.RegularItemOrderSummaryText, orderReference, _confirmationEmailAddress);
                 StepOneVisible = false;
                 StepTwoVisible = false;
                 StepThreeVisible = false;
@@ -1051,9 +1049,7 @@ namespace AllaVan.ViewModels
             }
             else
             {
-                var orderSummary = string.Format(AppResources.RegularItemOrderSummaryText, orderReference, _confirmationEmailAddress);
-
-                OrderSummary = orderSummary;
+                OrderSummary = string.Format(AppResources.RegularItemOrderSummaryText, orderReference, _confirmationEmailAddress);
                 StepOneVisible = false;
                 StepTwoVisible = false;
                 StepThreeVisible = false;
