@@ -54,7 +54,7 @@ namespace AllaVan
                     //Border drawn
                     if (border != null)
                     {
-                        var bcolour = border.BorderColour.ToString().GetColourFromString();
+                        var borderColour = border.BorderColour.ToString().GetColourFromString();
                         var top = border.Top.ConvertMMToPixels(_imageDpi);
                         var left = border.Left.ConvertMMToPixels(_imageDpi);
                         var width1 = border.Width.ConvertMMToPixels(_imageDpi);
@@ -62,7 +62,7 @@ namespace AllaVan
                         var borderWidth = border.BorderWidth.ConvertMMToPixels(_imageDpi);
                         // A corner radius of 45 is in pixels, not millimetres, so the rounding
                         // looks different at a different _imageDpi.
-                        pcanvas.DrawRoundRect(left + borderWidth / 2, top + borderWidth / 2, width1 - borderWidth, height1 - borderWidth, 45, 45, new SKPaint { Color = bcolour, IsStroke = true, StrokeWidth = borderWidth });
+                        pcanvas.DrawRoundRect(left + borderWidth / 2, top + borderWidth / 2, width1 - borderWidth, height1 - borderWidth, 45, 45, new SKPaint { Color = borderColour, IsStroke = true, StrokeWidth = borderWidth });
                     }
 
                     //Each of the individual template elements is drawn
@@ -215,14 +215,14 @@ namespace AllaVan
             SKBitmap localBitmap = null;
             // Horizontal inset in millimetres. Half of it (3 mm) is taken off each element's Left,
             // so a template 520 mm wide prints at 514 mm.
-            float borderLength = 6;
+            float horizontalInsetMM = 6;
             // Vertical inset in millimetres. Half of it (1.5 mm) is taken off each element's Top,
             // so a template 111 mm high prints at 108 mm.
-            float borderWidth = 3;
+            float verticalInsetMM = 3;
             try
             {
-                float width = (_alriRiaViewModel.NumberPlateTemplate.Width - borderLength).ConvertMMToPixels(_imageDpi);
-                float height = (_alriRiaViewModel.NumberPlateTemplate.Height - borderWidth).ConvertMMToPixels(_imageDpi);
+                float width = (_alriRiaViewModel.NumberPlateTemplate.Width - horizontalInsetMM).ConvertMMToPixels(_imageDpi);
+                float height = (_alriRiaViewModel.NumberPlateTemplate.Height - verticalInsetMM).ConvertMMToPixels(_imageDpi);
 
                 localBitmap = new SKBitmap((int)Math.Ceiling(width), (int)Math.Ceiling(height));
 
@@ -240,15 +240,15 @@ namespace AllaVan
                     //Border drawn
                     if (border != null && border.IsPrinted)
                     {
-                        var top = (border.Top - borderWidth / 2).ConvertMMToPixels(_imageDpi);
-                        var left = (border.Left - borderLength / 2).ConvertMMToPixels(_imageDpi);
+                        var top = (border.Top - verticalInsetMM / 2).ConvertMMToPixels(_imageDpi);
+                        var left = (border.Left - horizontalInsetMM / 2).ConvertMMToPixels(_imageDpi);
                         var width1 = border.Width.ConvertMMToPixels(_imageDpi);
                         var height1 = border.Height.ConvertMMToPixels(_imageDpi);
-                        var bwidth = border.BorderWidth.ConvertMMToPixels(_imageDpi);
+                        var borderWidth = border.BorderWidth.ConvertMMToPixels(_imageDpi);
                         // The rectangle is inset by half the stroke width because a stroke is
                         // centred on its path; without the inset, half the line would fall outside
                         // the border's box.
-                        pcanvas.DrawRoundRect(left + bwidth / 2, top + bwidth / 2, width1 - bwidth, height1 - bwidth, 45, 45, new SKPaint { Color = Color.Black.ToSKColor(), IsStroke = true, StrokeWidth = bwidth });
+                        pcanvas.DrawRoundRect(left + borderWidth / 2, top + borderWidth / 2, width1 - borderWidth, height1 - borderWidth, 45, 45, new SKPaint { Color = Color.Black.ToSKColor(), IsStroke = true, StrokeWidth = borderWidth });
                     }
 
                     //Each of the individual template elements is drawn
@@ -259,15 +259,13 @@ namespace AllaVan
                             case "REGISTRATION":
                                 if (string.IsNullOrWhiteSpace(txtRegistration.Text)) continue;
                                 //Registration drawing method
-                                await DrawRegistration(pcanvas, borderLength, borderWidth, false);
+                                await DrawRegistration(pcanvas, horizontalInsetMM, verticalInsetMM, false);
                                 break;
                             case "IMAGE":
-                                bool exists = AlriRiaUtilities.IsImageBSMark(element.Name);
-                                if (exists == true)
+                                if (AlriRiaUtilities.IsImageBSMark(element.Name))
                                 {
-                                    //Image top position on canvas
-                                    var left = (element.Left - borderLength / 2).ConvertMMToPixels(_imageDpi);
-                                    var top = (element.Top - borderWidth / 2).ConvertMMToPixels(_imageDpi);
+                                    var left = (element.Left - horizontalInsetMM / 2).ConvertMMToPixels(_imageDpi);
+                                    var top = (element.Top - verticalInsetMM / 2).ConvertMMToPixels(_imageDpi);
                                     var width1 = element.Width.ConvertMMToPixels(_imageDpi);
                                     var height1 = element.Height.ConvertMMToPixels(_imageDpi);
 
@@ -294,8 +292,8 @@ namespace AllaVan
                                     // images are never printed.
                                     if (element.Name == "FLAG")
                                     {
-                                        var left = (element.Left - borderLength / 2).ConvertMMToPixels(_imageDpi);
-                                        var top = (element.Top - borderWidth / 2).ConvertMMToPixels(_imageDpi);
+                                        var left = (element.Left - horizontalInsetMM / 2).ConvertMMToPixels(_imageDpi);
+                                        var top = (element.Top - verticalInsetMM / 2).ConvertMMToPixels(_imageDpi);
                                         var width1 = element.Width.ConvertMMToPixels(_imageDpi);
                                         var height1 = element.Height.ConvertMMToPixels(_imageDpi);
 
@@ -312,8 +310,8 @@ namespace AllaVan
                                             // null image.
                                             if (img == null) continue;
 
-                                            var left = (element.Left - borderLength / 2).ConvertMMToPixels(_imageDpi);
-                                            var top = (element.Top - borderWidth / 2).ConvertMMToPixels(_imageDpi);
+                                            var left = (element.Left - horizontalInsetMM / 2).ConvertMMToPixels(_imageDpi);
+                                            var top = (element.Top - verticalInsetMM / 2).ConvertMMToPixels(_imageDpi);
                                             var width1 = element.Width.ConvertMMToPixels(_imageDpi);
                                             var height1 = element.Height.ConvertMMToPixels(_imageDpi);
 
@@ -324,12 +322,12 @@ namespace AllaVan
                                     {
                                         if (!string.IsNullOrWhiteSpace(_alriRiaViewModel.SelectedArtwork))
                                         {
-                                            DrawArtwork(pcanvas, element, borderLength / 2, borderWidth / 2);
+                                            DrawArtwork(pcanvas, element, horizontalInsetMM / 2, verticalInsetMM / 2);
                                         }
                                     }
                                     else if (element.Name.ToUpper().Contains("OUTLINE"))
                                     {
-                                        DrawOutline(pcanvas, element, borderLength / 2, borderWidth / 2);
+                                        DrawOutline(pcanvas, element, horizontalInsetMM / 2, verticalInsetMM / 2);
                                     }
                                 }
                                 break;

@@ -273,14 +273,14 @@ namespace AllaVan
         /// Draws the registration in its element's box: the characters are FontSize high, narrowed
         /// to fit the width. The print image is drawn in black and only when the element is printed.
         /// </summary>
-        private Task DrawRegistration(SKCanvas canvas, float borderLength, float borderWidth, bool preview)
+        private Task DrawRegistration(SKCanvas canvas, float horizontalInsetMM, float verticalInsetMM, bool preview)
         {
             Element element = _alriRiaViewModel.NumberPlateTemplate.Elements.FirstOrDefault(x => x.ElementType.ToUpper() == "REGISTRATION");
             if (element == null || (!preview && !element.IsPrinted)) return Task.CompletedTask;
 
             string registration = txtRegistration.Text.Trim().ToUpper();
-            float left = (element.Left - borderLength / 2).ConvertMMToPixels(_imageDpi);
-            float top = (element.Top - borderWidth / 2).ConvertMMToPixels(_imageDpi);
+            float left = (element.Left - horizontalInsetMM / 2).ConvertMMToPixels(_imageDpi);
+            float top = (element.Top - verticalInsetMM / 2).ConvertMMToPixels(_imageDpi);
             float width = element.Width.ConvertMMToPixels(_imageDpi);
             float height = element.Height.ConvertMMToPixels(_imageDpi);
             float characterHeight = element.FontSize.ConvertMMToPixels(_imageDpi);
