@@ -180,6 +180,9 @@ namespace AllaVan.Tests
             Assert.False(usersViewModel.Users.Single(x => x.Id == user.Id).Active);
             Tap(users.FindByName<ImageButton>("BackImageButton"));
             Assert.Equal("false", UploadedActive());
+            int alerts = _alerts.Count;
+            Ui(() => usersViewModel.AddNewUserCommand.Execute(null));
+            Assert.Equal(alerts, _alerts.Count);
 
             users = (UsersPage)OpenTile(menu, "User");
             usersViewModel = (UsersViewModel)users.BindingContext;
@@ -194,6 +197,11 @@ namespace AllaVan.Tests
 
             users = (UsersPage)OpenTile(menu, "User");
             TapTwiceQuickly(users.FindByName<ImageButton>("BackImageButton"));
+            Assert.Same(menu, Top);
+
+            users = new UsersPage();
+            Ui(async () => await _app.MainPage.Navigation.PushModalAsync(users));
+            Tap(users.FindByName<ImageButton>("BackImageButton"));
             Assert.Same(menu, Top);
         }
 

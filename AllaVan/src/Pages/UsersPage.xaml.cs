@@ -16,13 +16,14 @@ namespace AllaVan.Pages
         public UsersViewModel UsersViewModel { get; set; }
 
         /// <summary>
-        /// Binds to the public UsersViewModel property and subscribes no alert actions.
+        /// Binds to the public UsersViewModel property, which the page's handlers use too, and
+        /// subscribes no alert actions.
         /// </summary>
         public UsersPage()
         {
             InitializeComponent();
 
-            UsersViewModel = new UsersViewModel();
+            _usersViewModel = UsersViewModel = new UsersViewModel();
             UsersViewModel.LoadActiveUsers();
             UsersViewModel.LoadUserRoles();
             BindingContext = UsersViewModel;
@@ -38,24 +39,12 @@ namespace AllaVan.Pages
             InitializeComponent();
 
             _usersViewModel = model;
-            _usersViewModel.NewUserMissingUsernameAction += () => {
-                NewUserMissingUsername();
-            };
-            _usersViewModel.NewUserMissingPasswordAction += () => {
-                NewUserMissingPassword();
-            };
-            _usersViewModel.NewUserNoPasswordMatchAction += () => {
-                NewUserNoPasswordMatch();
-            };
-            _usersViewModel.NewUserMissingRoleAction += () => {
-                NewUserMissingRole();
-            };
-            _usersViewModel.NewUserFailedAction += (s) => {
-                NewUserFailed(s);
-            };
-            _usersViewModel.EditUserNoPasswordMatchAction += () => {
-                EditUserNoPasswordMatch();
-            };
+            _usersViewModel.NewUserMissingUsernameAction += NewUserMissingUsername;
+            _usersViewModel.NewUserMissingPasswordAction += NewUserMissingPassword;
+            _usersViewModel.NewUserNoPasswordMatchAction += NewUserNoPasswordMatch;
+            _usersViewModel.NewUserMissingRoleAction += NewUserMissingRole;
+            _usersViewModel.NewUserFailedAction += NewUserFailed;
+            _usersViewModel.EditUserNoPasswordMatchAction += EditUserNoPasswordMatch;
 
 
             // Users and roles are loaded before the page is bound, so the list and the role
@@ -88,24 +77,12 @@ namespace AllaVan.Pages
             await _usersViewModel.UploadUsers();
             if (_usersViewModel == null)
                 return;
-            _usersViewModel.NewUserMissingUsernameAction -= () => {
-                NewUserMissingUsername();
-            };
-            _usersViewModel.NewUserMissingPasswordAction -= () => {
-                NewUserMissingPassword();
-            };
-            _usersViewModel.NewUserNoPasswordMatchAction -= () => {
-                NewUserNoPasswordMatch();
-            };
-            _usersViewModel.NewUserMissingRoleAction -= () => {
-                NewUserMissingRole();
-            };
-            _usersViewModel.NewUserFailedAction -= (s) => {
-                NewUserFailed(s);
-            };
-            _usersViewModel.EditUserNoPasswordMatchAction -= () => {
-                EditUserNoPasswordMatch();
-            };
+            _usersViewModel.NewUserMissingUsernameAction -= NewUserMissingUsername;
+            _usersViewModel.NewUserMissingPasswordAction -= NewUserMissingPassword;
+            _usersViewModel.NewUserNoPasswordMatchAction -= NewUserNoPasswordMatch;
+            _usersViewModel.NewUserMissingRoleAction -= NewUserMissingRole;
+            _usersViewModel.NewUserFailedAction -= NewUserFailed;
+            _usersViewModel.EditUserNoPasswordMatchAction -= EditUserNoPasswordMatch;
 
             _usersViewModel = null;
             _switchUserPage = null;
