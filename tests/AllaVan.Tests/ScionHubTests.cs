@@ -216,6 +216,13 @@ namespace AllaVan.Tests
 
             Personalisation personalisation = _hub.SelectedPersonalisation;
             Assert.Contains($"\"{personalisation.Company} {personalisation.Postcode}\"".Replace(" \"", "\""), File.ReadAllText(PrinterOut));
+
+            Do("tap", $"button: {AppResources.SelectArtworkText}");
+            var artworks = (PersonalisationViewModel)Application.Current.MainPage.Navigation.ModalStack.Last().BindingContext;
+            var deleted = artworks.SelectedPersonalisation;
+            MainLoop.Instance.Run(() => artworks.DeleteSelectedItemCommand.Execute(deleted));
+            Assert.NotEqual(deleted.Id, artworks.Id);
+            Assert.Equal(artworks.SelectedPersonalisation.Company, artworks.CompanyName);
         }
 
         [Fact]

@@ -404,14 +404,14 @@ namespace AllaVan.ViewModels
 					// Null here means either nothing was picked yet or ClearArtwork is set, and
 					// both cases fall back to the first record. Otherwise the record matching the
 					// current Id is picked again, so the form follows the item just saved or
-					// edited.
+					// edited; when that record is gone (just deleted), the first record is picked.
 					if (SelectedPersonalisation == null)
 					{
 						SelectedPersonalisation = Personalisations[0];
 					}
 					else
 					{
-						SelectedPersonalisation = _personalisations.Where(x => x.Id == Id)?.FirstOrDefault();
+						SelectedPersonalisation = _personalisations.Where(x => x.Id == Id)?.FirstOrDefault() ?? Personalisations[0];
 					}
 
 					SetSelectedItem();
