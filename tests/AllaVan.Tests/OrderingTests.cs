@@ -133,8 +133,14 @@ namespace AllaVan.Tests
             var shown = screen.Render();
             var reference = $"PO-{Guid.NewGuid():N}";
             foreach (var (command, target) in new[] { ("pick {0} 3", "picker"), ("type {0} 2", "entry"), ("tap {0}", AppResources.AddToBasketText), ("tap {0}", AppResources.NextText),
-                ("tap {0}", AppResources.NextText), ("type {0} " + reference, AppResources.PurchaseOrderReferenceText), ("check {0}", "radio \"\": off"), ("tap {0}", AppResources.PlaceOrderText) })
+                ("tap {0}", AppResources.NextText), ("type {0} " + reference, AppResources.PurchaseOrderReferenceText), ("check {0}", "radio \"\": off") })
                 shown = screen.Execute(string.Format(command, Number(shown, target)));
+            string token = _settings.ApiToken;
+            _settings.ApiToken = "expired";
+            shown = screen.Execute($"tap {Number(shown, AppResources.PlaceOrderText)}");
+            Assert.DoesNotContain(" placed", shown);
+            _settings.ApiToken = token;
+            shown = screen.Execute($"tap {Number(shown, AppResources.PlaceOrderText)}");
 
             var sent = File.ReadAllText(Path.Combine(_dataFolder, Branch, "orders.json"));
             Assert.Contains(reference, sent);

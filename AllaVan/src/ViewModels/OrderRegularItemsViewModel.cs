@@ -1031,8 +1031,8 @@ namespace AllaVan.ViewModels
 
             var orderReference = await ApiHandler.CreateOrder(purchaseOrder);
             // The order is saved locally only when the server returns a reference, and that
-            // reference is stored on it. Both branches then show the summary and stop further
-            // ordering.
+            // reference is stored on it; the summary is then shown and further ordering stops.
+            // Without a reference the order was not placed: the user is told and may try again.
             if (!string.IsNullOrWhiteSpace(orderReference))
             {
                 order.OrderReference = orderReference;
@@ -1049,12 +1049,7 @@ namespace AllaVan.ViewModels
             }
             else
             {
-                OrderSummary = string.Format(AppResources.RegularItemOrderSummaryText, orderReference, _confirmationEmailAddress);
-                StepOneVisible = false;
-                StepTwoVisible = false;
-                StepThreeVisible = false;
-                CanPlaceOrders = false;
-                OrderSummaryVisible = true;
+                WeakReferenceMessenger.Default.Send(new ShowToastMessage(AppResources.OrderNotPlacedText));
 
                 IsBusy = false;
             }
